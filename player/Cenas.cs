@@ -51,6 +51,8 @@ public static class Cenas
 		pecas ["AdMob"] = GameObject.FindWithTag ("ADMOB");
 		Objeto ("Play", typeof (JS_Play), typeof (JS_Search));
 		Peca ("Search_Text").AddComponent<Text> ().text = "Procurando...";
+		Peca ("Search_Text1").SetActive (false);
+		Peca ("Coins").SetActive (false);
 	}
 
 	static void Cards ()

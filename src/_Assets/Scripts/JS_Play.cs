@@ -3527,7 +3527,7 @@ public class JS_Play : MonoBehaviour {
 
 		GetComponent<JS_Search>().StartSearch();
 		Numb_Quest = UnityEngine.Random.Range (1,101);
-		x = UnityEngine.Random.Range (1,4);
+		x = UnityEngine.Random.Range (1,5);
 	}
 
 	public void Altern1 ()
