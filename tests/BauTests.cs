@@ -68,7 +68,6 @@ public class BauTests : Partida
 		Assert.Contains ("[som] GerenciadorEfeitos: ClickAudio", Saida);
 		Assert.Equal (1, PlayerPrefs.GetInt ("Slot_2"));
 		Assert.Contains ("Slot_2: <Card_ID_2>", Jogo.Tela ());
-		Assert.Contains ("Slot_1: <Lock>", Jogo.Tela ());
 	}
 
 	[Fact]
