@@ -25,7 +25,7 @@ public static class Jogo
 	public static void Iniciar (string arquivoPrefs)
 	{
 		PlayerLoop.Reset ();
-		PlayerPrefs.FilePath = arquivoPrefs;
+		PlayerPrefs.UseFile (arquivoPrefs);
 		Cenas.Registrar ();
 		Application.LoadLevel ("Loading");
 		PlayerLoop.Frame ();

@@ -12,21 +12,17 @@ namespace UnityEngine
 		static readonly Dictionary<string, int> values = new Dictionary<string, int> ();
 		static string path;
 
-		// Where they live: setting it reads what the file holds.
-		public static string FilePath
+		// Where they live (a setting of the host's): reads what the file holds.
+		public static void UseFile (string filePath)
 		{
-			get { return path; }
-			set
+			path = filePath;
+			values.Clear ();
+			if (File.Exists (path))
 			{
-				path = value;
-				values.Clear ();
-				if (File.Exists (path))
+				foreach (string line in File.ReadAllLines (path))
 				{
-					foreach (string line in File.ReadAllLines (path))
-					{
-						int equals = line.LastIndexOf ('=');
-						values [line.Substring (0, equals)] = int.Parse (line.Substring (equals + 1));
-					}
+					int equals = line.LastIndexOf ('=');
+					values [line.Substring (0, equals)] = int.Parse (line.Substring (equals + 1));
 				}
 			}
 		}
@@ -93,13 +89,11 @@ namespace UnityEngine
 		}
 	}
 
+	// Only names a group of fields in Unity's inspector.
 	public class HeaderAttribute : Attribute
 	{
-		public readonly string header;
-
 		public HeaderAttribute (string header)
 		{
-			this.header = header;
 		}
 	}
 }
