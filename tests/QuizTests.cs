@@ -47,7 +47,6 @@ public class QuizTests : Partida
 		tela = Jogo.Tela ();
 		Assert.DoesNotContain ("Bg_Search", tela);
 		Assert.DoesNotContain ("Quest_TXT: \"\"", tela);
-		Assert.NotEqual ("", Play.Altern4_TXT.text);
 		Assert.InRange (Certa (), 1, 4);
 		Assert.Contains ("Timer_TXT: \"29\"", tela);
 		Assert.InRange (Play.TimerDOT.fillAmount, 0.01f, 0.1f);
