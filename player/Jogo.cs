@@ -34,7 +34,8 @@ public static class Jogo
 	// "wait N", "quit", or Script.Method: a click on that public method of the active script, then one frame.
 	public static void Comando (string linha)
 	{
-		string[] palavras = linha.Trim ().Split (' ');
+		linha = linha.Trim ();
+		string[] palavras = linha.Split (' ');
 		float segundos;
 		if (palavras [0] == "quit")
 		{
@@ -46,7 +47,7 @@ public static class Jogo
 			Esperar (segundos);
 			return;
 		}
-		string[] nomes = linha.Trim ().Split ('.');
+		string[] nomes = linha.Split ('.');
 		MonoBehaviour script = nomes.Length == 2 ? Script (nomes [0]) : null;
 		MethodInfo metodo = script == null ? null : script.GetType ().GetMethod (nomes [1], Type.EmptyTypes);
 		if (metodo == null)
