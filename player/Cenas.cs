@@ -53,6 +53,7 @@ public static class Cenas
 		Peca ("Search_Text").AddComponent<Text> ().text = "Procurando...";
 		Peca ("Search_Text1").SetActive (false);
 		Peca ("Coins").SetActive (false);
+		Dentro ("PauseItens", "Pause_lostGold_TXT", "Pause_EarningGold_TXT");
 	}
 
 	static void Cards ()
@@ -61,6 +62,12 @@ public static class Cenas
 		AlertaPerda ();
 		Peca ("BuyErrorTXT").SetActive (false);
 		Peca ("BuyOkTXT").SetActive (false);
+		for (int slot = 1; slot <= 9; slot++)
+		{
+			Dentro ("Cards_Normais", "Slot_" + slot);
+			Dentro ("Cards_Epicos", "Slot_Epic_" + slot);
+		}
+		Dentro ("Sub_Background", "Card_ID", "Card_Name", "Card_Rarity", "Card_Description", "Card_Price", "Btn_OuvirAudio", "Btn_ComprarAudio", "BuyOkTXT", "BuyErrorTXT");
 	}
 
 	static void OpenCard ()
@@ -76,6 +83,13 @@ public static class Cenas
 	{
 		Peca ("LostTXT").AddComponent<Text> ();
 		Peca ("LostTXT").AddComponent<JS_TurnOff> ();
+	}
+
+	// The placeholders that sit inside the holder, and show and hide with it.
+	static void Dentro (string dono, params string[] nomes)
+	{
+		foreach (string nome in nomes)
+			Peca (nome).transform.parent = Peca (dono).transform;
 	}
 
 	// An object with its components; each empty public field of its scripts gets a placeholder named after the field.

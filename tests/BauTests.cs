@@ -78,6 +78,7 @@ public class BauTests : Partida
 		Assert.Contains ("Card_Name: \"Ta uma Poha\"", tela);
 		Assert.Contains ("Card_Nv: \"(Nivel Épico)\"", tela);
 		Assert.Equal (1, PlayerPrefs.GetInt ("Slot_Epic_9"));
+		Jogo.Comando ("JS_SelectType.AbrirEpicas");
 		Assert.Contains ("Slot_Epic_9: <Card_Epico_ID_9>", Jogo.Tela ());
 	}
 }

@@ -87,6 +87,7 @@ public class QuizTests : Partida
 
 		Jogo.Comando ("JS_Play.PauseContinue");
 		Assert.DoesNotContain ("PauseBG", Jogo.Tela ());
+		Assert.DoesNotContain ("Pause_EarningGold_TXT", Jogo.Tela ());
 		Responder (true);
 		Jogo.Comando ("JS_Play.Sair");
 		Assert.Equal ("Menu", Application.loadedLevelName);

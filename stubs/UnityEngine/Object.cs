@@ -20,10 +20,10 @@ namespace UnityEngine
 			target.kept = true;
 		}
 
-		// The live, active game objects, or the components on them.
+		// The live game objects active in the hierarchy, or the components on them.
 		public static T[] FindObjectsOfType<T> () where T : Object
 		{
-			return GameObject.live.Where (o => o.activeSelf).SelectMany (o => new Object[] { o }.Concat (o.components)).OfType<T> ().ToArray ();
+			return GameObject.live.Where (o => o.activeInHierarchy).SelectMany (o => new Object[] { o }.Concat (o.components)).OfType<T> ().ToArray ();
 		}
 	}
 
@@ -36,11 +36,19 @@ namespace UnityEngine
 
 		public string tag = "Untagged";
 		public bool activeSelf { get; private set; } = true;
+		public readonly Transform transform;
 
 		public GameObject (string name)
 		{
 			this.name = name;
+			transform = new Transform { gameObject = this };
 			live.Add (this);
+		}
+
+		// Active only when it and every object holding it are.
+		public bool activeInHierarchy
+		{
+			get { return activeSelf && (transform.parent == null || transform.parent.gameObject.activeInHierarchy); }
 		}
 
 		public GameObject gameObject { get { return this; } }
@@ -102,6 +110,12 @@ namespace UnityEngine
 		{
 			return gameObject.GetComponent<T> ();
 		}
+	}
+
+	// Only what holds the object: the one it sits in, or null.
+	public class Transform : Component
+	{
+		public Transform parent;
 	}
 
 	public class MonoBehaviour : Component

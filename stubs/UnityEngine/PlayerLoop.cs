@@ -17,7 +17,7 @@ namespace UnityEngine
 			Application.isPlaying = true;
 		}
 
-		// One frame: what the last frame destroyed is gone and the scene it loaded is built; then Start once for each new script, and Update, on active objects.
+		// One frame: what the last frame destroyed is gone and the scene it loaded is built; then Start once for each new script, and Update, on objects active in the hierarchy.
 		public static void Frame ()
 		{
 			GameObject.live.RemoveAll (o => o.destroyed);
@@ -39,7 +39,7 @@ namespace UnityEngine
 			}
 			foreach (MonoBehaviour script in Object.FindObjectsOfType<MonoBehaviour> ())
 			{
-				if (script.gameObject.activeSelf)
+				if (script.gameObject.activeInHierarchy)
 					Call (script, "Update");
 			}
 			Time.time += Time.deltaTime;
