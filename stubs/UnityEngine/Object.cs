@@ -35,7 +35,7 @@ namespace UnityEngine
 		internal bool destroyed;
 
 		public string tag = "Untagged";
-		public bool activeSelf { get; private set; } = true;
+		internal bool activeSelf { get; private set; } = true;
 		public readonly Transform transform;
 
 		public GameObject (string name)

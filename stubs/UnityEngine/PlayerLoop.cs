@@ -95,7 +95,7 @@ namespace UnityEngine.SceneManagement
 		internal static string pending;
 
 		// The scene loads at the end of the current frame, before the next one.
-		public static void LoadScene (string sceneName)
+		internal static void LoadScene (string sceneName)
 		{
 			pending = sceneName;
 		}
