@@ -21,7 +21,7 @@ public class BauTests : Partida
 		Jogo.Esperar (0.2f);
 		Assert.Equal ("Open Card", Application.loadedLevelName);
 		Assert.Contains ("Conf_BTN: [botão inativo]", Jogo.Tela ());
-		Assert.InRange (Script<JS_ChestOpen> ().CardID, 1, 1349);
+		Assert.InRange (Script<JS_ChestOpen> ().CardID, 1, 1350);
 	}
 
 	[Fact]

@@ -45,7 +45,7 @@ public class JS_ChestOpen : MonoBehaviour {
 	public void Start () 
 	{
 		Conf_BTN.interactable = false;
-		CardID = Random.Range (1, 1350);
+		CardID = Random.Range (1, 1351);
 	
 	}
 	
