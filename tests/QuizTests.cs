@@ -80,8 +80,8 @@ public class QuizTests : Partida
 		string tela = Jogo.Tela ();
 		Assert.Contains ("PauseBG", tela);
 		Assert.Contains ("PauseItens", tela);
-		Assert.Contains ("Pause_EarningGold_TXT: \"100\"", tela);
-		Assert.Contains ("Pause_lostGold_TXT: \"200\"", tela);
+		Assert.Contains ("Pause_EarningGold_TXT: \"125\"", tela);
+		Assert.Contains ("Pause_lostGold_TXT: \"250\"", tela);
 		Jogo.Esperar (10);
 		Assert.Contains ("Timer_TXT: \"30\"", Jogo.Tela ());
 
@@ -104,8 +104,8 @@ public class QuizTests : Partida
 		Assert.Contains ("Errado", Saida);
 		Assert.Contains ("[anúncio] Vídeo exibido", Saida);
 		Assert.Equal ("Menu", Application.loadedLevelName);
-		Assert.Equal (3025 - 100, PlayerPrefs.GetInt ("MyGold"));
-		Assert.Contains ("Acabou de perder: 100", Jogo.Tela ());
+		Assert.Equal (3025 - 150, PlayerPrefs.GetInt ("MyGold"));
+		Assert.Contains ("Acabou de perder: 150", Jogo.Tela ());
 	}
 
 	[Fact]
@@ -116,7 +116,7 @@ public class QuizTests : Partida
 		PlayerPrefs.SetInt ("MyGold", 30);
 		Responder (false);
 		Assert.Equal (0, PlayerPrefs.GetInt ("MyGold"));
-		Assert.Equal (100, PlayerPrefs.GetInt ("LostGoldValue"));
+		Assert.Equal (150, PlayerPrefs.GetInt ("LostGoldValue"));
 	}
 
 	[Fact]
@@ -129,8 +129,8 @@ public class QuizTests : Partida
 		Jogo.Esperar (0.2f);
 		Assert.Equal ("Menu", Application.loadedLevelName);
 		Assert.Equal (1, PlayerPrefs.GetInt ("LostGoldAlert"));
-		Assert.Equal (3000 - 50, PlayerPrefs.GetInt ("MyGold"));
-		Assert.Contains ("Acabou de perder: 50", Jogo.Tela ());
+		Assert.Equal (3000 - 100, PlayerPrefs.GetInt ("MyGold"));
+		Assert.Contains ("Acabou de perder: 100", Jogo.Tela ());
 	}
 
 	[Fact]

@@ -23,7 +23,7 @@ public class JS_Play : MonoBehaviour {
 	public Text Timer_TXT;
 
 	private int lastEarning;
-	private int Earning_Gold;
+	private int Earning_Gold = 25;
 	private int MyGold;
 	public Text MyGold_TXT;
 	private int lostGold;
@@ -91,7 +91,7 @@ public class JS_Play : MonoBehaviour {
 
 		if (paused == false && Search == false) {
 
-				timerRedDot += Time.deltaTime * 1 / Timer; 
+				timerRedDot += Time.deltaTime * 1 / 30; 
 				TimerDOT.fillAmount = (timerRedDot);
 	
 
