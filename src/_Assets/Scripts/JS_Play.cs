@@ -16,7 +16,7 @@ public class JS_Play : MonoBehaviour {
 	private string Altern_Random3;
 	private string Altern_Correct;
 	private string Act_Quest;
-	private int x;
+	private int Pos_Correct;
 	private int Numb_Quest;
 
 	private float Timer;
@@ -120,17 +120,17 @@ public class JS_Play : MonoBehaviour {
 					Altern_Random2 = "Conto";
 					Altern_Random3 = "Legendário";
 
-					if (x == 1) {
+					if (Pos_Correct == 1) {
 						Altern1_TXT.text = Altern_Correct;
 						Altern2_TXT.text = Altern_Random1;
 						Altern3_TXT.text = Altern_Random2;
 						Altern4_TXT.text = Altern_Random3;
-					} else if (x == 2) {
+					} else if (Pos_Correct == 2) {
 						Altern1_TXT.text = Altern_Random1;
 						Altern2_TXT.text = Altern_Correct;
 						Altern3_TXT.text = Altern_Random2;
 						Altern4_TXT.text = Altern_Random3;
-					} else if (x == 3) {
+					} else if (Pos_Correct == 3) {
 						Altern1_TXT.text = Altern_Random1;
 						Altern2_TXT.text = Altern_Random2;
 						Altern3_TXT.text = Altern_Correct;
@@ -153,17 +153,17 @@ public class JS_Play : MonoBehaviour {
 					Altern_Random2 = "uma lula";
 					Altern_Random3 = "um tubarão";
 
-					if (x == 1) {
+					if (Pos_Correct == 1) {
 						Altern1_TXT.text = Altern_Correct;
 						Altern2_TXT.text = Altern_Random1;
 						Altern3_TXT.text = Altern_Random2;
 						Altern4_TXT.text = Altern_Random3;
-					} else if (x == 2) {
+					} else if (Pos_Correct == 2) {
 						Altern1_TXT.text = Altern_Random1;
 						Altern2_TXT.text = Altern_Correct;
 						Altern3_TXT.text = Altern_Random2;
 						Altern4_TXT.text = Altern_Random3;
-					} else if (x == 3) {
+					} else if (Pos_Correct == 3) {
 						Altern1_TXT.text = Altern_Random1;
 						Altern2_TXT.text = Altern_Random2;
 						Altern3_TXT.text = Altern_Correct;
@@ -186,17 +186,17 @@ public class JS_Play : MonoBehaviour {
 					Altern_Random2 = "Juninho, Zézinho e Huguinho";
 					Altern_Random3 = "Patinho, Patola e Patinhozinho";
 
-					if (x == 1) {
+					if (Pos_Correct == 1) {
 						Altern1_TXT.text = Altern_Correct;
 						Altern2_TXT.text = Altern_Random1;
 						Altern3_TXT.text = Altern_Random2;
 						Altern4_TXT.text = Altern_Random3;
-					} else if (x == 2) {
+					} else if (Pos_Correct == 2) {
 						Altern1_TXT.text = Altern_Random1;
 						Altern2_TXT.text = Altern_Correct;
 						Altern3_TXT.text = Altern_Random2;
 						Altern4_TXT.text = Altern_Random3;
-					} else if (x == 3) {
+					} else if (Pos_Correct == 3) {
 						Altern1_TXT.text = Altern_Random1;
 						Altern2_TXT.text = Altern_Random2;
 						Altern3_TXT.text = Altern_Correct;
@@ -219,17 +219,17 @@ public class JS_Play : MonoBehaviour {
 					Altern_Random2 = "2";
 					Altern_Random3 = "12";
 
-					if (x == 1) {
+					if (Pos_Correct == 1) {
 						Altern1_TXT.text = Altern_Correct;
 						Altern2_TXT.text = Altern_Random1;
 						Altern3_TXT.text = Altern_Random2;
 						Altern4_TXT.text = Altern_Random3;
-					} else if (x == 2) {
+					} else if (Pos_Correct == 2) {
 						Altern1_TXT.text = Altern_Random1;
 						Altern2_TXT.text = Altern_Correct;
 						Altern3_TXT.text = Altern_Random2;
 						Altern4_TXT.text = Altern_Random3;
-					} else if (x == 3) {
+					} else if (Pos_Correct == 3) {
 						Altern1_TXT.text = Altern_Random1;
 						Altern2_TXT.text = Altern_Random2;
 						Altern3_TXT.text = Altern_Correct;
@@ -252,17 +252,17 @@ public class JS_Play : MonoBehaviour {
 					Altern_Random2 = "O galo fica maior.";
 					Altern_Random3 = "O Depósito fica cheio.";
 
-					if (x == 1) {
+					if (Pos_Correct == 1) {
 						Altern1_TXT.text = Altern_Correct;
 						Altern2_TXT.text = Altern_Random1;
 						Altern3_TXT.text = Altern_Random2;
 						Altern4_TXT.text = Altern_Random3;
-					} else if (x == 2) {
+					} else if (Pos_Correct == 2) {
 						Altern1_TXT.text = Altern_Random1;
 						Altern2_TXT.text = Altern_Correct;
 						Altern3_TXT.text = Altern_Random2;
 						Altern4_TXT.text = Altern_Random3;
-					} else if (x == 3) {
+					} else if (Pos_Correct == 3) {
 						Altern1_TXT.text = Altern_Random1;
 						Altern2_TXT.text = Altern_Random2;
 						Altern3_TXT.text = Altern_Correct;
@@ -285,17 +285,17 @@ public class JS_Play : MonoBehaviour {
 					Altern_Random2 = "Berlim.";
 					Altern_Random3 = "Madri.";
 
-					if (x == 1) {
+					if (Pos_Correct == 1) {
 						Altern1_TXT.text = Altern_Correct;
 						Altern2_TXT.text = Altern_Random1;
 						Altern3_TXT.text = Altern_Random2;
 						Altern4_TXT.text = Altern_Random3;
-					} else if (x == 2) {
+					} else if (Pos_Correct == 2) {
 						Altern1_TXT.text = Altern_Random1;
 						Altern2_TXT.text = Altern_Correct;
 						Altern3_TXT.text = Altern_Random2;
 						Altern4_TXT.text = Altern_Random3;
-					} else if (x == 3) {
+					} else if (Pos_Correct == 3) {
 						Altern1_TXT.text = Altern_Random1;
 						Altern2_TXT.text = Altern_Random2;
 						Altern3_TXT.text = Altern_Correct;
@@ -318,17 +318,17 @@ public class JS_Play : MonoBehaviour {
 					Altern_Random2 = "1000";
 					Altern_Random3 = "32";
 
-					if (x == 1) {
+					if (Pos_Correct == 1) {
 						Altern1_TXT.text = Altern_Correct;
 						Altern2_TXT.text = Altern_Random1;
 						Altern3_TXT.text = Altern_Random2;
 						Altern4_TXT.text = Altern_Random3;
-					} else if (x == 2) {
+					} else if (Pos_Correct == 2) {
 						Altern1_TXT.text = Altern_Random1;
 						Altern2_TXT.text = Altern_Correct;
 						Altern3_TXT.text = Altern_Random2;
 						Altern4_TXT.text = Altern_Random3;
-					} else if (x == 3) {
+					} else if (Pos_Correct == 3) {
 						Altern1_TXT.text = Altern_Random1;
 						Altern2_TXT.text = Altern_Random2;
 						Altern3_TXT.text = Altern_Correct;
@@ -352,17 +352,17 @@ public class JS_Play : MonoBehaviour {
 					Altern_Random2 = "8";
 					Altern_Random3 = "5";
 
-					if (x == 1) {
+					if (Pos_Correct == 1) {
 						Altern1_TXT.text = Altern_Correct;
 						Altern2_TXT.text = Altern_Random1;
 						Altern3_TXT.text = Altern_Random2;
 						Altern4_TXT.text = Altern_Random3;
-					} else if (x == 2) {
+					} else if (Pos_Correct == 2) {
 						Altern1_TXT.text = Altern_Random1;
 						Altern2_TXT.text = Altern_Correct;
 						Altern3_TXT.text = Altern_Random2;
 						Altern4_TXT.text = Altern_Random3;
-					} else if (x == 3) {
+					} else if (Pos_Correct == 3) {
 						Altern1_TXT.text = Altern_Random1;
 						Altern2_TXT.text = Altern_Random2;
 						Altern3_TXT.text = Altern_Correct;
@@ -386,17 +386,17 @@ public class JS_Play : MonoBehaviour {
 					Altern_Random2 = "Joaquim Cruz";
 					Altern_Random3 = "Nenhuma das alternativas";
 
-					if (x == 1) {
+					if (Pos_Correct == 1) {
 						Altern1_TXT.text = Altern_Correct;
 						Altern2_TXT.text = Altern_Random1;
 						Altern3_TXT.text = Altern_Random2;
 						Altern4_TXT.text = Altern_Random3;
-					} else if (x == 2) {
+					} else if (Pos_Correct == 2) {
 						Altern1_TXT.text = Altern_Random1;
 						Altern2_TXT.text = Altern_Correct;
 						Altern3_TXT.text = Altern_Random2;
 						Altern4_TXT.text = Altern_Random3;
-					} else if (x == 3) {
+					} else if (Pos_Correct == 3) {
 						Altern1_TXT.text = Altern_Random1;
 						Altern2_TXT.text = Altern_Random2;
 						Altern3_TXT.text = Altern_Correct;
@@ -420,17 +420,17 @@ public class JS_Play : MonoBehaviour {
 					Altern_Random2 = "32";
 					Altern_Random3 = "24";
 
-					if (x == 1) {
+					if (Pos_Correct == 1) {
 						Altern1_TXT.text = Altern_Correct;
 						Altern2_TXT.text = Altern_Random1;
 						Altern3_TXT.text = Altern_Random2;
 						Altern4_TXT.text = Altern_Random3;
-					} else if (x == 2) {
+					} else if (Pos_Correct == 2) {
 						Altern1_TXT.text = Altern_Random1;
 						Altern2_TXT.text = Altern_Correct;
 						Altern3_TXT.text = Altern_Random2;
 						Altern4_TXT.text = Altern_Random3;
-					} else if (x == 3) {
+					} else if (Pos_Correct == 3) {
 						Altern1_TXT.text = Altern_Random1;
 						Altern2_TXT.text = Altern_Random2;
 						Altern3_TXT.text = Altern_Correct;
@@ -454,17 +454,17 @@ public class JS_Play : MonoBehaviour {
 					Altern_Random2 = "É sinal de que a pessoa está protegida.";
 					Altern_Random3 = "É sinal de que as coisas tendem a melhorar.";
 
-					if (x == 1) {
+					if (Pos_Correct == 1) {
 						Altern1_TXT.text = Altern_Correct;
 						Altern2_TXT.text = Altern_Random1;
 						Altern3_TXT.text = Altern_Random2;
 						Altern4_TXT.text = Altern_Random3;
-					} else if (x == 2) {
+					} else if (Pos_Correct == 2) {
 						Altern1_TXT.text = Altern_Random1;
 						Altern2_TXT.text = Altern_Correct;
 						Altern3_TXT.text = Altern_Random2;
 						Altern4_TXT.text = Altern_Random3;
-					} else if (x == 3) {
+					} else if (Pos_Correct == 3) {
 						Altern1_TXT.text = Altern_Random1;
 						Altern2_TXT.text = Altern_Random2;
 						Altern3_TXT.text = Altern_Correct;
@@ -487,17 +487,17 @@ public class JS_Play : MonoBehaviour {
 					Altern_Random2 = "Mula sem Cabeça";
 					Altern_Random3 = "Negrinho do Pastoreio";
 
-					if (x == 1) {
+					if (Pos_Correct == 1) {
 						Altern1_TXT.text = Altern_Correct;
 						Altern2_TXT.text = Altern_Random1;
 						Altern3_TXT.text = Altern_Random2;
 						Altern4_TXT.text = Altern_Random3;
-					} else if (x == 2) {
+					} else if (Pos_Correct == 2) {
 						Altern1_TXT.text = Altern_Random1;
 						Altern2_TXT.text = Altern_Correct;
 						Altern3_TXT.text = Altern_Random2;
 						Altern4_TXT.text = Altern_Random3;
-					} else if (x == 3) {
+					} else if (Pos_Correct == 3) {
 						Altern1_TXT.text = Altern_Random1;
 						Altern2_TXT.text = Altern_Random2;
 						Altern3_TXT.text = Altern_Correct;
@@ -521,17 +521,17 @@ public class JS_Play : MonoBehaviour {
 					Altern_Random2 = "Que cria lodo.";
 					Altern_Random3 = "Que a pedra some.";
 
-					if (x == 1) {
+					if (Pos_Correct == 1) {
 						Altern1_TXT.text = Altern_Correct;
 						Altern2_TXT.text = Altern_Random1;
 						Altern3_TXT.text = Altern_Random2;
 						Altern4_TXT.text = Altern_Random3;
-					} else if (x == 2) {
+					} else if (Pos_Correct == 2) {
 						Altern1_TXT.text = Altern_Random1;
 						Altern2_TXT.text = Altern_Correct;
 						Altern3_TXT.text = Altern_Random2;
 						Altern4_TXT.text = Altern_Random3;
-					} else if (x == 3) {
+					} else if (Pos_Correct == 3) {
 						Altern1_TXT.text = Altern_Random1;
 						Altern2_TXT.text = Altern_Random2;
 						Altern3_TXT.text = Altern_Correct;
@@ -555,17 +555,17 @@ public class JS_Play : MonoBehaviour {
 					Altern_Random2 = "Consegue dormir sossegado.";
 					Altern_Random3 = "Deve ficar sem conhecer a causa.";
 
-					if (x == 1) {
+					if (Pos_Correct == 1) {
 						Altern1_TXT.text = Altern_Correct;
 						Altern2_TXT.text = Altern_Random1;
 						Altern3_TXT.text = Altern_Random2;
 						Altern4_TXT.text = Altern_Random3;
-					} else if (x == 2) {
+					} else if (Pos_Correct == 2) {
 						Altern1_TXT.text = Altern_Random1;
 						Altern2_TXT.text = Altern_Correct;
 						Altern3_TXT.text = Altern_Random2;
 						Altern4_TXT.text = Altern_Random3;
-					} else if (x == 3) {
+					} else if (Pos_Correct == 3) {
 						Altern1_TXT.text = Altern_Random1;
 						Altern2_TXT.text = Altern_Random2;
 						Altern3_TXT.text = Altern_Correct;
@@ -589,17 +589,17 @@ public class JS_Play : MonoBehaviour {
 					Altern_Random2 = "1284";
 					Altern_Random3 = "1288";
 
-					if (x == 1) {
+					if (Pos_Correct == 1) {
 						Altern1_TXT.text = Altern_Correct;
 						Altern2_TXT.text = Altern_Random1;
 						Altern3_TXT.text = Altern_Random2;
 						Altern4_TXT.text = Altern_Random3;
-					} else if (x == 2) {
+					} else if (Pos_Correct == 2) {
 						Altern1_TXT.text = Altern_Random1;
 						Altern2_TXT.text = Altern_Correct;
 						Altern3_TXT.text = Altern_Random2;
 						Altern4_TXT.text = Altern_Random3;
-					} else if (x == 3) {
+					} else if (Pos_Correct == 3) {
 						Altern1_TXT.text = Altern_Random1;
 						Altern2_TXT.text = Altern_Random2;
 						Altern3_TXT.text = Altern_Correct;
@@ -622,17 +622,17 @@ public class JS_Play : MonoBehaviour {
 					Altern_Random2 = "Titanic";
 					Altern_Random3 = "Os vingadores";
 
-					if (x == 1) {
+					if (Pos_Correct == 1) {
 						Altern1_TXT.text = Altern_Correct;
 						Altern2_TXT.text = Altern_Random1;
 						Altern3_TXT.text = Altern_Random2;
 						Altern4_TXT.text = Altern_Random3;
-					} else if (x == 2) {
+					} else if (Pos_Correct == 2) {
 						Altern1_TXT.text = Altern_Random1;
 						Altern2_TXT.text = Altern_Correct;
 						Altern3_TXT.text = Altern_Random2;
 						Altern4_TXT.text = Altern_Random3;
-					} else if (x == 3) {
+					} else if (Pos_Correct == 3) {
 						Altern1_TXT.text = Altern_Random1;
 						Altern2_TXT.text = Altern_Random2;
 						Altern3_TXT.text = Altern_Correct;
@@ -656,17 +656,17 @@ public class JS_Play : MonoBehaviour {
 					Altern_Random2 = "Pablo Picasso";
 					Altern_Random3 = "Claude Monet";
 
-					if (x == 1) {
+					if (Pos_Correct == 1) {
 						Altern1_TXT.text = Altern_Correct;
 						Altern2_TXT.text = Altern_Random1;
 						Altern3_TXT.text = Altern_Random2;
 						Altern4_TXT.text = Altern_Random3;
-					} else if (x == 2) {
+					} else if (Pos_Correct == 2) {
 						Altern1_TXT.text = Altern_Random1;
 						Altern2_TXT.text = Altern_Correct;
 						Altern3_TXT.text = Altern_Random2;
 						Altern4_TXT.text = Altern_Random3;
-					} else if (x == 3) {
+					} else if (Pos_Correct == 3) {
 						Altern1_TXT.text = Altern_Random1;
 						Altern2_TXT.text = Altern_Random2;
 						Altern3_TXT.text = Altern_Correct;
@@ -690,17 +690,17 @@ public class JS_Play : MonoBehaviour {
 					Altern_Random2 = "80°";
 					Altern_Random3 = "280°";
 
-					if (x == 1) {
+					if (Pos_Correct == 1) {
 						Altern1_TXT.text = Altern_Correct;
 						Altern2_TXT.text = Altern_Random1;
 						Altern3_TXT.text = Altern_Random2;
 						Altern4_TXT.text = Altern_Random3;
-					} else if (x == 2) {
+					} else if (Pos_Correct == 2) {
 						Altern1_TXT.text = Altern_Random1;
 						Altern2_TXT.text = Altern_Correct;
 						Altern3_TXT.text = Altern_Random2;
 						Altern4_TXT.text = Altern_Random3;
-					} else if (x == 3) {
+					} else if (Pos_Correct == 3) {
 						Altern1_TXT.text = Altern_Random1;
 						Altern2_TXT.text = Altern_Random2;
 						Altern3_TXT.text = Altern_Correct;
@@ -724,17 +724,17 @@ public class JS_Play : MonoBehaviour {
 					Altern_Random2 = "Dona Clomilde";
 					Altern_Random3 = "Dona Florinda";
 
-					if (x == 1) {
+					if (Pos_Correct == 1) {
 						Altern1_TXT.text = Altern_Correct;
 						Altern2_TXT.text = Altern_Random1;
 						Altern3_TXT.text = Altern_Random2;
 						Altern4_TXT.text = Altern_Random3;
-					} else if (x == 2) {
+					} else if (Pos_Correct == 2) {
 						Altern1_TXT.text = Altern_Random1;
 						Altern2_TXT.text = Altern_Correct;
 						Altern3_TXT.text = Altern_Random2;
 						Altern4_TXT.text = Altern_Random3;
-					} else if (x == 3) {
+					} else if (Pos_Correct == 3) {
 						Altern1_TXT.text = Altern_Random1;
 						Altern2_TXT.text = Altern_Random2;
 						Altern3_TXT.text = Altern_Correct;
@@ -758,17 +758,17 @@ public class JS_Play : MonoBehaviour {
 					Altern_Random2 = "Maisa";
 					Altern_Random3 = "Priscila";
 
-					if (x == 1) {
+					if (Pos_Correct == 1) {
 						Altern1_TXT.text = Altern_Correct;
 						Altern2_TXT.text = Altern_Random1;
 						Altern3_TXT.text = Altern_Random2;
 						Altern4_TXT.text = Altern_Random3;
-					} else if (x == 2) {
+					} else if (Pos_Correct == 2) {
 						Altern1_TXT.text = Altern_Random1;
 						Altern2_TXT.text = Altern_Correct;
 						Altern3_TXT.text = Altern_Random2;
 						Altern4_TXT.text = Altern_Random3;
-					} else if (x == 3) {
+					} else if (Pos_Correct == 3) {
 						Altern1_TXT.text = Altern_Random1;
 						Altern2_TXT.text = Altern_Random2;
 						Altern3_TXT.text = Altern_Correct;
@@ -792,17 +792,17 @@ public class JS_Play : MonoBehaviour {
 					Altern_Random2 = "Cascão";
 					Altern_Random3 = "Mônica";
 
-					if (x == 1) {
+					if (Pos_Correct == 1) {
 						Altern1_TXT.text = Altern_Correct;
 						Altern2_TXT.text = Altern_Random1;
 						Altern3_TXT.text = Altern_Random2;
 						Altern4_TXT.text = Altern_Random3;
-					} else if (x == 2) {
+					} else if (Pos_Correct == 2) {
 						Altern1_TXT.text = Altern_Random1;
 						Altern2_TXT.text = Altern_Correct;
 						Altern3_TXT.text = Altern_Random2;
 						Altern4_TXT.text = Altern_Random3;
-					} else if (x == 3) {
+					} else if (Pos_Correct == 3) {
 						Altern1_TXT.text = Altern_Random1;
 						Altern2_TXT.text = Altern_Random2;
 						Altern3_TXT.text = Altern_Correct;
@@ -826,17 +826,17 @@ public class JS_Play : MonoBehaviour {
 					Altern_Random2 = "Objeto Visivel Não Identificado";
 					Altern_Random3 = "Objeto Invisível Não Identificado";
 
-					if (x == 1) {
+					if (Pos_Correct == 1) {
 						Altern1_TXT.text = Altern_Correct;
 						Altern2_TXT.text = Altern_Random1;
 						Altern3_TXT.text = Altern_Random2;
 						Altern4_TXT.text = Altern_Random3;
-					} else if (x == 2) {
+					} else if (Pos_Correct == 2) {
 						Altern1_TXT.text = Altern_Random1;
 						Altern2_TXT.text = Altern_Correct;
 						Altern3_TXT.text = Altern_Random2;
 						Altern4_TXT.text = Altern_Random3;
-					} else if (x == 3) {
+					} else if (Pos_Correct == 3) {
 						Altern1_TXT.text = Altern_Random1;
 						Altern2_TXT.text = Altern_Random2;
 						Altern3_TXT.text = Altern_Correct;
@@ -860,17 +860,17 @@ public class JS_Play : MonoBehaviour {
 					Altern_Random2 = "Águia Imperial";
 					Altern_Random3 = "Abutre";
 
-					if (x == 1) {
+					if (Pos_Correct == 1) {
 						Altern1_TXT.text = Altern_Correct;
 						Altern2_TXT.text = Altern_Random1;
 						Altern3_TXT.text = Altern_Random2;
 						Altern4_TXT.text = Altern_Random3;
-					} else if (x == 2) {
+					} else if (Pos_Correct == 2) {
 						Altern1_TXT.text = Altern_Random1;
 						Altern2_TXT.text = Altern_Correct;
 						Altern3_TXT.text = Altern_Random2;
 						Altern4_TXT.text = Altern_Random3;
-					} else if (x == 3) {
+					} else if (Pos_Correct == 3) {
 						Altern1_TXT.text = Altern_Random1;
 						Altern2_TXT.text = Altern_Random2;
 						Altern3_TXT.text = Altern_Correct;
@@ -894,17 +894,17 @@ public class JS_Play : MonoBehaviour {
 					Altern_Random2 = "Machado de Assis";
 					Altern_Random3 = "Guimarães Rosa";
 
-					if (x == 1) {
+					if (Pos_Correct == 1) {
 						Altern1_TXT.text = Altern_Correct;
 						Altern2_TXT.text = Altern_Random1;
 						Altern3_TXT.text = Altern_Random2;
 						Altern4_TXT.text = Altern_Random3;
-					} else if (x == 2) {
+					} else if (Pos_Correct == 2) {
 						Altern1_TXT.text = Altern_Random1;
 						Altern2_TXT.text = Altern_Correct;
 						Altern3_TXT.text = Altern_Random2;
 						Altern4_TXT.text = Altern_Random3;
-					} else if (x == 3) {
+					} else if (Pos_Correct == 3) {
 						Altern1_TXT.text = Altern_Random1;
 						Altern2_TXT.text = Altern_Random2;
 						Altern3_TXT.text = Altern_Correct;
@@ -928,17 +928,17 @@ public class JS_Play : MonoBehaviour {
 					Altern_Random2 = "América";
 					Altern_Random3 = "África";
 
-					if (x == 1) {
+					if (Pos_Correct == 1) {
 						Altern1_TXT.text = Altern_Correct;
 						Altern2_TXT.text = Altern_Random1;
 						Altern3_TXT.text = Altern_Random2;
 						Altern4_TXT.text = Altern_Random3;
-					} else if (x == 2) {
+					} else if (Pos_Correct == 2) {
 						Altern1_TXT.text = Altern_Random1;
 						Altern2_TXT.text = Altern_Correct;
 						Altern3_TXT.text = Altern_Random2;
 						Altern4_TXT.text = Altern_Random3;
-					} else if (x == 3) {
+					} else if (Pos_Correct == 3) {
 						Altern1_TXT.text = Altern_Random1;
 						Altern2_TXT.text = Altern_Random2;
 						Altern3_TXT.text = Altern_Correct;
@@ -962,17 +962,17 @@ public class JS_Play : MonoBehaviour {
 					Altern_Random2 = "Aquata";
 					Altern_Random3 = "Attina";
 
-					if (x == 1) {
+					if (Pos_Correct == 1) {
 						Altern1_TXT.text = Altern_Correct;
 						Altern2_TXT.text = Altern_Random1;
 						Altern3_TXT.text = Altern_Random2;
 						Altern4_TXT.text = Altern_Random3;
-					} else if (x == 2) {
+					} else if (Pos_Correct == 2) {
 						Altern1_TXT.text = Altern_Random1;
 						Altern2_TXT.text = Altern_Correct;
 						Altern3_TXT.text = Altern_Random2;
 						Altern4_TXT.text = Altern_Random3;
-					} else if (x == 3) {
+					} else if (Pos_Correct == 3) {
 						Altern1_TXT.text = Altern_Random1;
 						Altern2_TXT.text = Altern_Random2;
 						Altern3_TXT.text = Altern_Correct;
@@ -996,17 +996,17 @@ public class JS_Play : MonoBehaviour {
 					Altern_Random2 = "Tubarão-baleia";
 					Altern_Random3 = "O tubarão-branco";
 
-					if (x == 1) {
+					if (Pos_Correct == 1) {
 						Altern1_TXT.text = Altern_Correct;
 						Altern2_TXT.text = Altern_Random1;
 						Altern3_TXT.text = Altern_Random2;
 						Altern4_TXT.text = Altern_Random3;
-					} else if (x == 2) {
+					} else if (Pos_Correct == 2) {
 						Altern1_TXT.text = Altern_Random1;
 						Altern2_TXT.text = Altern_Correct;
 						Altern3_TXT.text = Altern_Random2;
 						Altern4_TXT.text = Altern_Random3;
-					} else if (x == 3) {
+					} else if (Pos_Correct == 3) {
 						Altern1_TXT.text = Altern_Random1;
 						Altern2_TXT.text = Altern_Random2;
 						Altern3_TXT.text = Altern_Correct;
@@ -1030,17 +1030,17 @@ public class JS_Play : MonoBehaviour {
 					Altern_Random2 = "filhote é.";
 					Altern_Random3 = "criança é.";
 
-					if (x == 1) {
+					if (Pos_Correct == 1) {
 						Altern1_TXT.text = Altern_Correct;
 						Altern2_TXT.text = Altern_Random1;
 						Altern3_TXT.text = Altern_Random2;
 						Altern4_TXT.text = Altern_Random3;
-					} else if (x == 2) {
+					} else if (Pos_Correct == 2) {
 						Altern1_TXT.text = Altern_Random1;
 						Altern2_TXT.text = Altern_Correct;
 						Altern3_TXT.text = Altern_Random2;
 						Altern4_TXT.text = Altern_Random3;
-					} else if (x == 3) {
+					} else if (Pos_Correct == 3) {
 						Altern1_TXT.text = Altern_Random1;
 						Altern2_TXT.text = Altern_Random2;
 						Altern3_TXT.text = Altern_Correct;
@@ -1064,17 +1064,17 @@ public class JS_Play : MonoBehaviour {
 					Altern_Random2 = "Bens";
 					Altern_Random3 = "Tratado de bens";
 
-					if (x == 1) {
+					if (Pos_Correct == 1) {
 						Altern1_TXT.text = Altern_Correct;
 						Altern2_TXT.text = Altern_Random1;
 						Altern3_TXT.text = Altern_Random2;
 						Altern4_TXT.text = Altern_Random3;
-					} else if (x == 2) {
+					} else if (Pos_Correct == 2) {
 						Altern1_TXT.text = Altern_Random1;
 						Altern2_TXT.text = Altern_Correct;
 						Altern3_TXT.text = Altern_Random2;
 						Altern4_TXT.text = Altern_Random3;
-					} else if (x == 3) {
+					} else if (Pos_Correct == 3) {
 						Altern1_TXT.text = Altern_Random1;
 						Altern2_TXT.text = Altern_Random2;
 						Altern3_TXT.text = Altern_Correct;
@@ -1098,17 +1098,17 @@ public class JS_Play : MonoBehaviour {
 					Altern_Random2 = "Morango Gigante";
 					Altern_Random3 = "Ameixa";
 
-					if (x == 1) {
+					if (Pos_Correct == 1) {
 						Altern1_TXT.text = Altern_Correct;
 						Altern2_TXT.text = Altern_Random1;
 						Altern3_TXT.text = Altern_Random2;
 						Altern4_TXT.text = Altern_Random3;
-					} else if (x == 2) {
+					} else if (Pos_Correct == 2) {
 						Altern1_TXT.text = Altern_Random1;
 						Altern2_TXT.text = Altern_Correct;
 						Altern3_TXT.text = Altern_Random2;
 						Altern4_TXT.text = Altern_Random3;
-					} else if (x == 3) {
+					} else if (Pos_Correct == 3) {
 						Altern1_TXT.text = Altern_Random1;
 						Altern2_TXT.text = Altern_Random2;
 						Altern3_TXT.text = Altern_Correct;
@@ -1132,17 +1132,17 @@ public class JS_Play : MonoBehaviour {
 					Altern_Random2 = "18";
 					Altern_Random3 = "4";
 
-					if (x == 1) {
+					if (Pos_Correct == 1) {
 						Altern1_TXT.text = Altern_Correct;
 						Altern2_TXT.text = Altern_Random1;
 						Altern3_TXT.text = Altern_Random2;
 						Altern4_TXT.text = Altern_Random3;
-					} else if (x == 2) {
+					} else if (Pos_Correct == 2) {
 						Altern1_TXT.text = Altern_Random1;
 						Altern2_TXT.text = Altern_Correct;
 						Altern3_TXT.text = Altern_Random2;
 						Altern4_TXT.text = Altern_Random3;
-					} else if (x == 3) {
+					} else if (Pos_Correct == 3) {
 						Altern1_TXT.text = Altern_Random1;
 						Altern2_TXT.text = Altern_Random2;
 						Altern3_TXT.text = Altern_Correct;
@@ -1166,17 +1166,17 @@ public class JS_Play : MonoBehaviour {
 					Altern_Random2 = "Oceano Índico";
 					Altern_Random3 = "Oceano Glacial Antártico";
 
-					if (x == 1) {
+					if (Pos_Correct == 1) {
 						Altern1_TXT.text = Altern_Correct;
 						Altern2_TXT.text = Altern_Random1;
 						Altern3_TXT.text = Altern_Random2;
 						Altern4_TXT.text = Altern_Random3;
-					} else if (x == 2) {
+					} else if (Pos_Correct == 2) {
 						Altern1_TXT.text = Altern_Random1;
 						Altern2_TXT.text = Altern_Correct;
 						Altern3_TXT.text = Altern_Random2;
 						Altern4_TXT.text = Altern_Random3;
-					} else if (x == 3) {
+					} else if (Pos_Correct == 3) {
 						Altern1_TXT.text = Altern_Random1;
 						Altern2_TXT.text = Altern_Random2;
 						Altern3_TXT.text = Altern_Correct;
@@ -1200,17 +1200,17 @@ public class JS_Play : MonoBehaviour {
 					Altern_Random2 = "Kirigami";
 					Altern_Random3 = "Temari";
 
-					if (x == 1) {
+					if (Pos_Correct == 1) {
 						Altern1_TXT.text = Altern_Correct;
 						Altern2_TXT.text = Altern_Random1;
 						Altern3_TXT.text = Altern_Random2;
 						Altern4_TXT.text = Altern_Random3;
-					} else if (x == 2) {
+					} else if (Pos_Correct == 2) {
 						Altern1_TXT.text = Altern_Random1;
 						Altern2_TXT.text = Altern_Correct;
 						Altern3_TXT.text = Altern_Random2;
 						Altern4_TXT.text = Altern_Random3;
-					} else if (x == 3) {
+					} else if (Pos_Correct == 3) {
 						Altern1_TXT.text = Altern_Random1;
 						Altern2_TXT.text = Altern_Random2;
 						Altern3_TXT.text = Altern_Correct;
@@ -1234,17 +1234,17 @@ public class JS_Play : MonoBehaviour {
 					Altern_Random2 = "1";
 					Altern_Random3 = "Nenhuma das alternativas";
 
-					if (x == 1) {
+					if (Pos_Correct == 1) {
 						Altern1_TXT.text = Altern_Correct;
 						Altern2_TXT.text = Altern_Random1;
 						Altern3_TXT.text = Altern_Random2;
 						Altern4_TXT.text = Altern_Random3;
-					} else if (x == 2) {
+					} else if (Pos_Correct == 2) {
 						Altern1_TXT.text = Altern_Random1;
 						Altern2_TXT.text = Altern_Correct;
 						Altern3_TXT.text = Altern_Random2;
 						Altern4_TXT.text = Altern_Random3;
-					} else if (x == 3) {
+					} else if (Pos_Correct == 3) {
 						Altern1_TXT.text = Altern_Random1;
 						Altern2_TXT.text = Altern_Random2;
 						Altern3_TXT.text = Altern_Correct;
@@ -1268,17 +1268,17 @@ public class JS_Play : MonoBehaviour {
 					Altern_Random2 = "caça com rato";
 					Altern_Random3 = "caça com arma";
 
-					if (x == 1) {
+					if (Pos_Correct == 1) {
 						Altern1_TXT.text = Altern_Correct;
 						Altern2_TXT.text = Altern_Random1;
 						Altern3_TXT.text = Altern_Random2;
 						Altern4_TXT.text = Altern_Random3;
-					} else if (x == 2) {
+					} else if (Pos_Correct == 2) {
 						Altern1_TXT.text = Altern_Random1;
 						Altern2_TXT.text = Altern_Correct;
 						Altern3_TXT.text = Altern_Random2;
 						Altern4_TXT.text = Altern_Random3;
-					} else if (x == 3) {
+					} else if (Pos_Correct == 3) {
 						Altern1_TXT.text = Altern_Random1;
 						Altern2_TXT.text = Altern_Random2;
 						Altern3_TXT.text = Altern_Correct;
@@ -1302,17 +1302,17 @@ public class JS_Play : MonoBehaviour {
 					Altern_Random2 = "Vénus";
 					Altern_Random3 = "Terra";
 
-					if (x == 1) {
+					if (Pos_Correct == 1) {
 						Altern1_TXT.text = Altern_Correct;
 						Altern2_TXT.text = Altern_Random1;
 						Altern3_TXT.text = Altern_Random2;
 						Altern4_TXT.text = Altern_Random3;
-					} else if (x == 2) {
+					} else if (Pos_Correct == 2) {
 						Altern1_TXT.text = Altern_Random1;
 						Altern2_TXT.text = Altern_Correct;
 						Altern3_TXT.text = Altern_Random2;
 						Altern4_TXT.text = Altern_Random3;
-					} else if (x == 3) {
+					} else if (Pos_Correct == 3) {
 						Altern1_TXT.text = Altern_Random1;
 						Altern2_TXT.text = Altern_Random2;
 						Altern3_TXT.text = Altern_Correct;
@@ -1336,17 +1336,17 @@ public class JS_Play : MonoBehaviour {
 					Altern_Random2 = "Itália";
 					Altern_Random3 = "Alemanha";
 
-					if (x == 1) {
+					if (Pos_Correct == 1) {
 						Altern1_TXT.text = Altern_Correct;
 						Altern2_TXT.text = Altern_Random1;
 						Altern3_TXT.text = Altern_Random2;
 						Altern4_TXT.text = Altern_Random3;
-					} else if (x == 2) {
+					} else if (Pos_Correct == 2) {
 						Altern1_TXT.text = Altern_Random1;
 						Altern2_TXT.text = Altern_Correct;
 						Altern3_TXT.text = Altern_Random2;
 						Altern4_TXT.text = Altern_Random3;
-					} else if (x == 3) {
+					} else if (Pos_Correct == 3) {
 						Altern1_TXT.text = Altern_Random1;
 						Altern2_TXT.text = Altern_Random2;
 						Altern3_TXT.text = Altern_Correct;
@@ -1370,17 +1370,17 @@ public class JS_Play : MonoBehaviour {
 					Altern_Random2 = "Clark Bruce";
 					Altern_Random3 = "Bruce Clark";
 
-					if (x == 1) {
+					if (Pos_Correct == 1) {
 						Altern1_TXT.text = Altern_Correct;
 						Altern2_TXT.text = Altern_Random1;
 						Altern3_TXT.text = Altern_Random2;
 						Altern4_TXT.text = Altern_Random3;
-					} else if (x == 2) {
+					} else if (Pos_Correct == 2) {
 						Altern1_TXT.text = Altern_Random1;
 						Altern2_TXT.text = Altern_Correct;
 						Altern3_TXT.text = Altern_Random2;
 						Altern4_TXT.text = Altern_Random3;
-					} else if (x == 3) {
+					} else if (Pos_Correct == 3) {
 						Altern1_TXT.text = Altern_Random1;
 						Altern2_TXT.text = Altern_Random2;
 						Altern3_TXT.text = Altern_Correct;
@@ -1404,17 +1404,17 @@ public class JS_Play : MonoBehaviour {
 					Altern_Random2 = "Inglaterra";
 					Altern_Random3 = "Suiça";
 
-					if (x == 1) {
+					if (Pos_Correct == 1) {
 						Altern1_TXT.text = Altern_Correct;
 						Altern2_TXT.text = Altern_Random1;
 						Altern3_TXT.text = Altern_Random2;
 						Altern4_TXT.text = Altern_Random3;
-					} else if (x == 2) {
+					} else if (Pos_Correct == 2) {
 						Altern1_TXT.text = Altern_Random1;
 						Altern2_TXT.text = Altern_Correct;
 						Altern3_TXT.text = Altern_Random2;
 						Altern4_TXT.text = Altern_Random3;
-					} else if (x == 3) {
+					} else if (Pos_Correct == 3) {
 						Altern1_TXT.text = Altern_Random1;
 						Altern2_TXT.text = Altern_Random2;
 						Altern3_TXT.text = Altern_Correct;
@@ -1438,17 +1438,17 @@ public class JS_Play : MonoBehaviour {
 					Altern_Random2 = "80 mil";
 					Altern_Random3 = "200 mil";
 
-					if (x == 1) {
+					if (Pos_Correct == 1) {
 						Altern1_TXT.text = Altern_Correct;
 						Altern2_TXT.text = Altern_Random1;
 						Altern3_TXT.text = Altern_Random2;
 						Altern4_TXT.text = Altern_Random3;
-					} else if (x == 2) {
+					} else if (Pos_Correct == 2) {
 						Altern1_TXT.text = Altern_Random1;
 						Altern2_TXT.text = Altern_Correct;
 						Altern3_TXT.text = Altern_Random2;
 						Altern4_TXT.text = Altern_Random3;
-					} else if (x == 3) {
+					} else if (Pos_Correct == 3) {
 						Altern1_TXT.text = Altern_Random1;
 						Altern2_TXT.text = Altern_Random2;
 						Altern3_TXT.text = Altern_Correct;
@@ -1472,17 +1472,17 @@ public class JS_Play : MonoBehaviour {
 					Altern_Random2 = "Flamengo e Santos";
 					Altern_Random3 = "São Paulo e Santos";
 
-					if (x == 1) {
+					if (Pos_Correct == 1) {
 						Altern1_TXT.text = Altern_Correct;
 						Altern2_TXT.text = Altern_Random1;
 						Altern3_TXT.text = Altern_Random2;
 						Altern4_TXT.text = Altern_Random3;
-					} else if (x == 2) {
+					} else if (Pos_Correct == 2) {
 						Altern1_TXT.text = Altern_Random1;
 						Altern2_TXT.text = Altern_Correct;
 						Altern3_TXT.text = Altern_Random2;
 						Altern4_TXT.text = Altern_Random3;
-					} else if (x == 3) {
+					} else if (Pos_Correct == 3) {
 						Altern1_TXT.text = Altern_Random1;
 						Altern2_TXT.text = Altern_Random2;
 						Altern3_TXT.text = Altern_Correct;
@@ -1506,17 +1506,17 @@ public class JS_Play : MonoBehaviour {
 					Altern_Random2 = "Teco Teco";
 					Altern_Random3 = "Boing Boing";
 
-					if (x == 1) {
+					if (Pos_Correct == 1) {
 						Altern1_TXT.text = Altern_Correct;
 						Altern2_TXT.text = Altern_Random1;
 						Altern3_TXT.text = Altern_Random2;
 						Altern4_TXT.text = Altern_Random3;
-					} else if (x == 2) {
+					} else if (Pos_Correct == 2) {
 						Altern1_TXT.text = Altern_Random1;
 						Altern2_TXT.text = Altern_Correct;
 						Altern3_TXT.text = Altern_Random2;
 						Altern4_TXT.text = Altern_Random3;
-					} else if (x == 3) {
+					} else if (Pos_Correct == 3) {
 						Altern1_TXT.text = Altern_Random1;
 						Altern2_TXT.text = Altern_Random2;
 						Altern3_TXT.text = Altern_Correct;
@@ -1540,17 +1540,17 @@ public class JS_Play : MonoBehaviour {
 					Altern_Random2 = "";
 					Altern_Random3 = "";
 
-					if (x == 1) {
+					if (Pos_Correct == 1) {
 						Altern1_TXT.text = Altern_Correct;
 						Altern2_TXT.text = Altern_Random1;
 						Altern3_TXT.text = Altern_Random2;
 						Altern4_TXT.text = Altern_Random3;
-					} else if (x == 2) {
+					} else if (Pos_Correct == 2) {
 						Altern1_TXT.text = Altern_Random1;
 						Altern2_TXT.text = Altern_Correct;
 						Altern3_TXT.text = Altern_Random2;
 						Altern4_TXT.text = Altern_Random3;
-					} else if (x == 3) {
+					} else if (Pos_Correct == 3) {
 						Altern1_TXT.text = Altern_Random1;
 						Altern2_TXT.text = Altern_Random2;
 						Altern3_TXT.text = Altern_Correct;
@@ -1574,17 +1574,17 @@ public class JS_Play : MonoBehaviour {
 					Altern_Random2 = "";
 					Altern_Random3 = "";
 
-					if (x == 1) {
+					if (Pos_Correct == 1) {
 						Altern1_TXT.text = Altern_Correct;
 						Altern2_TXT.text = Altern_Random1;
 						Altern3_TXT.text = Altern_Random2;
 						Altern4_TXT.text = Altern_Random3;
-					} else if (x == 2) {
+					} else if (Pos_Correct == 2) {
 						Altern1_TXT.text = Altern_Random1;
 						Altern2_TXT.text = Altern_Correct;
 						Altern3_TXT.text = Altern_Random2;
 						Altern4_TXT.text = Altern_Random3;
-					} else if (x == 3) {
+					} else if (Pos_Correct == 3) {
 						Altern1_TXT.text = Altern_Random1;
 						Altern2_TXT.text = Altern_Random2;
 						Altern3_TXT.text = Altern_Correct;
@@ -1608,17 +1608,17 @@ public class JS_Play : MonoBehaviour {
 					Altern_Random2 = "Manaus";
 					Altern_Random3 = "Recife";
 
-					if (x == 1) {
+					if (Pos_Correct == 1) {
 						Altern1_TXT.text = Altern_Correct;
 						Altern2_TXT.text = Altern_Random1;
 						Altern3_TXT.text = Altern_Random2;
 						Altern4_TXT.text = Altern_Random3;
-					} else if (x == 2) {
+					} else if (Pos_Correct == 2) {
 						Altern1_TXT.text = Altern_Random1;
 						Altern2_TXT.text = Altern_Correct;
 						Altern3_TXT.text = Altern_Random2;
 						Altern4_TXT.text = Altern_Random3;
-					} else if (x == 3) {
+					} else if (Pos_Correct == 3) {
 						Altern1_TXT.text = Altern_Random1;
 						Altern2_TXT.text = Altern_Random2;
 						Altern3_TXT.text = Altern_Correct;
@@ -1642,17 +1642,17 @@ public class JS_Play : MonoBehaviour {
 					Altern_Random2 = "Dom João VI";
 					Altern_Random3 = "Américo Vespúcio";
 
-					if (x == 1) {
+					if (Pos_Correct == 1) {
 						Altern1_TXT.text = Altern_Correct;
 						Altern2_TXT.text = Altern_Random1;
 						Altern3_TXT.text = Altern_Random2;
 						Altern4_TXT.text = Altern_Random3;
-					} else if (x == 2) {
+					} else if (Pos_Correct == 2) {
 						Altern1_TXT.text = Altern_Random1;
 						Altern2_TXT.text = Altern_Correct;
 						Altern3_TXT.text = Altern_Random2;
 						Altern4_TXT.text = Altern_Random3;
-					} else if (x == 3) {
+					} else if (Pos_Correct == 3) {
 						Altern1_TXT.text = Altern_Random1;
 						Altern2_TXT.text = Altern_Random2;
 						Altern3_TXT.text = Altern_Correct;
@@ -1676,17 +1676,17 @@ public class JS_Play : MonoBehaviour {
 					Altern_Random2 = "Lagoa";
 					Altern_Random3 = "Istmo";
 
-					if (x == 1) {
+					if (Pos_Correct == 1) {
 						Altern1_TXT.text = Altern_Correct;
 						Altern2_TXT.text = Altern_Random1;
 						Altern3_TXT.text = Altern_Random2;
 						Altern4_TXT.text = Altern_Random3;
-					} else if (x == 2) {
+					} else if (Pos_Correct == 2) {
 						Altern1_TXT.text = Altern_Random1;
 						Altern2_TXT.text = Altern_Correct;
 						Altern3_TXT.text = Altern_Random2;
 						Altern4_TXT.text = Altern_Random3;
-					} else if (x == 3) {
+					} else if (Pos_Correct == 3) {
 						Altern1_TXT.text = Altern_Random1;
 						Altern2_TXT.text = Altern_Random2;
 						Altern3_TXT.text = Altern_Correct;
@@ -1710,17 +1710,17 @@ public class JS_Play : MonoBehaviour {
 					Altern_Random2 = "Cobre";
 					Altern_Random3 = "Aço Inoxidável";
 
-					if (x == 1) {
+					if (Pos_Correct == 1) {
 						Altern1_TXT.text = Altern_Correct;
 						Altern2_TXT.text = Altern_Random1;
 						Altern3_TXT.text = Altern_Random2;
 						Altern4_TXT.text = Altern_Random3;
-					} else if (x == 2) {
+					} else if (Pos_Correct == 2) {
 						Altern1_TXT.text = Altern_Random1;
 						Altern2_TXT.text = Altern_Correct;
 						Altern3_TXT.text = Altern_Random2;
 						Altern4_TXT.text = Altern_Random3;
-					} else if (x == 3) {
+					} else if (Pos_Correct == 3) {
 						Altern1_TXT.text = Altern_Random1;
 						Altern2_TXT.text = Altern_Random2;
 						Altern3_TXT.text = Altern_Correct;
@@ -1744,17 +1744,17 @@ public class JS_Play : MonoBehaviour {
 					Altern_Random2 = "Outono";
 					Altern_Random3 = "Estação da seca";
 
-					if (x == 1) {
+					if (Pos_Correct == 1) {
 						Altern1_TXT.text = Altern_Correct;
 						Altern2_TXT.text = Altern_Random1;
 						Altern3_TXT.text = Altern_Random2;
 						Altern4_TXT.text = Altern_Random3;
-					} else if (x == 2) {
+					} else if (Pos_Correct == 2) {
 						Altern1_TXT.text = Altern_Random1;
 						Altern2_TXT.text = Altern_Correct;
 						Altern3_TXT.text = Altern_Random2;
 						Altern4_TXT.text = Altern_Random3;
-					} else if (x == 3) {
+					} else if (Pos_Correct == 3) {
 						Altern1_TXT.text = Altern_Random1;
 						Altern2_TXT.text = Altern_Random2;
 						Altern3_TXT.text = Altern_Correct;
@@ -1778,17 +1778,17 @@ public class JS_Play : MonoBehaviour {
 					Altern_Random2 = "Brasília";
 					Altern_Random3 = "Campos do Jordão";
 
-					if (x == 1) {
+					if (Pos_Correct == 1) {
 						Altern1_TXT.text = Altern_Correct;
 						Altern2_TXT.text = Altern_Random1;
 						Altern3_TXT.text = Altern_Random2;
 						Altern4_TXT.text = Altern_Random3;
-					} else if (x == 2) {
+					} else if (Pos_Correct == 2) {
 						Altern1_TXT.text = Altern_Random1;
 						Altern2_TXT.text = Altern_Correct;
 						Altern3_TXT.text = Altern_Random2;
 						Altern4_TXT.text = Altern_Random3;
-					} else if (x == 3) {
+					} else if (Pos_Correct == 3) {
 						Altern1_TXT.text = Altern_Random1;
 						Altern2_TXT.text = Altern_Random2;
 						Altern3_TXT.text = Altern_Correct;
@@ -1812,17 +1812,17 @@ public class JS_Play : MonoBehaviour {
 					Altern_Random2 = "Chuck Norris";
 					Altern_Random3 = "Bruce Wayne";
 
-					if (x == 1) {
+					if (Pos_Correct == 1) {
 						Altern1_TXT.text = Altern_Correct;
 						Altern2_TXT.text = Altern_Random1;
 						Altern3_TXT.text = Altern_Random2;
 						Altern4_TXT.text = Altern_Random3;
-					} else if (x == 2) {
+					} else if (Pos_Correct == 2) {
 						Altern1_TXT.text = Altern_Random1;
 						Altern2_TXT.text = Altern_Correct;
 						Altern3_TXT.text = Altern_Random2;
 						Altern4_TXT.text = Altern_Random3;
-					} else if (x == 3) {
+					} else if (Pos_Correct == 3) {
 						Altern1_TXT.text = Altern_Random1;
 						Altern2_TXT.text = Altern_Random2;
 						Altern3_TXT.text = Altern_Correct;
@@ -1846,17 +1846,17 @@ public class JS_Play : MonoBehaviour {
 					Altern_Random2 = "Tom";
 					Altern_Random3 = "Manda Chuva";
 
-					if (x == 1) {
+					if (Pos_Correct == 1) {
 						Altern1_TXT.text = Altern_Correct;
 						Altern2_TXT.text = Altern_Random1;
 						Altern3_TXT.text = Altern_Random2;
 						Altern4_TXT.text = Altern_Random3;
-					} else if (x == 2) {
+					} else if (Pos_Correct == 2) {
 						Altern1_TXT.text = Altern_Random1;
 						Altern2_TXT.text = Altern_Correct;
 						Altern3_TXT.text = Altern_Random2;
 						Altern4_TXT.text = Altern_Random3;
-					} else if (x == 3) {
+					} else if (Pos_Correct == 3) {
 						Altern1_TXT.text = Altern_Random1;
 						Altern2_TXT.text = Altern_Random2;
 						Altern3_TXT.text = Altern_Correct;
@@ -1881,17 +1881,17 @@ public class JS_Play : MonoBehaviour {
 					Altern_Random2 = "Gatinho";
 					Altern_Random3 = "Cachorro chamado Floquinho";
 
-					if (x == 1) {
+					if (Pos_Correct == 1) {
 						Altern1_TXT.text = Altern_Correct;
 						Altern2_TXT.text = Altern_Random1;
 						Altern3_TXT.text = Altern_Random2;
 						Altern4_TXT.text = Altern_Random3;
-					} else if (x == 2) {
+					} else if (Pos_Correct == 2) {
 						Altern1_TXT.text = Altern_Random1;
 						Altern2_TXT.text = Altern_Correct;
 						Altern3_TXT.text = Altern_Random2;
 						Altern4_TXT.text = Altern_Random3;
-					} else if (x == 3) {
+					} else if (Pos_Correct == 3) {
 						Altern1_TXT.text = Altern_Random1;
 						Altern2_TXT.text = Altern_Random2;
 						Altern3_TXT.text = Altern_Correct;
@@ -1915,17 +1915,17 @@ public class JS_Play : MonoBehaviour {
 					Altern_Random2 = "Lobão";
 					Altern_Random3 = "Margarida";
 
-					if (x == 1) {
+					if (Pos_Correct == 1) {
 						Altern1_TXT.text = Altern_Correct;
 						Altern2_TXT.text = Altern_Random1;
 						Altern3_TXT.text = Altern_Random2;
 						Altern4_TXT.text = Altern_Random3;
-					} else if (x == 2) {
+					} else if (Pos_Correct == 2) {
 						Altern1_TXT.text = Altern_Random1;
 						Altern2_TXT.text = Altern_Correct;
 						Altern3_TXT.text = Altern_Random2;
 						Altern4_TXT.text = Altern_Random3;
-					} else if (x == 3) {
+					} else if (Pos_Correct == 3) {
 						Altern1_TXT.text = Altern_Random1;
 						Altern2_TXT.text = Altern_Random2;
 						Altern3_TXT.text = Altern_Correct;
@@ -1950,17 +1950,17 @@ public class JS_Play : MonoBehaviour {
 					Altern_Random2 = "Sr. Rochedo";
 					Altern_Random3 = "Sr. Lasca de Pedra";
 
-					if (x == 1) {
+					if (Pos_Correct == 1) {
 						Altern1_TXT.text = Altern_Correct;
 						Altern2_TXT.text = Altern_Random1;
 						Altern3_TXT.text = Altern_Random2;
 						Altern4_TXT.text = Altern_Random3;
-					} else if (x == 2) {
+					} else if (Pos_Correct == 2) {
 						Altern1_TXT.text = Altern_Random1;
 						Altern2_TXT.text = Altern_Correct;
 						Altern3_TXT.text = Altern_Random2;
 						Altern4_TXT.text = Altern_Random3;
-					} else if (x == 3) {
+					} else if (Pos_Correct == 3) {
 						Altern1_TXT.text = Altern_Random1;
 						Altern2_TXT.text = Altern_Random2;
 						Altern3_TXT.text = Altern_Correct;
@@ -1984,17 +1984,17 @@ public class JS_Play : MonoBehaviour {
 					Altern_Random2 = "Sr. Rochedo";
 					Altern_Random3 = "Sr. Lasca de Pedra";
 
-					if (x == 1) {
+					if (Pos_Correct == 1) {
 						Altern1_TXT.text = Altern_Correct;
 						Altern2_TXT.text = Altern_Random1;
 						Altern3_TXT.text = Altern_Random2;
 						Altern4_TXT.text = Altern_Random3;
-					} else if (x == 2) {
+					} else if (Pos_Correct == 2) {
 						Altern1_TXT.text = Altern_Random1;
 						Altern2_TXT.text = Altern_Correct;
 						Altern3_TXT.text = Altern_Random2;
 						Altern4_TXT.text = Altern_Random3;
-					} else if (x == 3) {
+					} else if (Pos_Correct == 3) {
 						Altern1_TXT.text = Altern_Random1;
 						Altern2_TXT.text = Altern_Random2;
 						Altern3_TXT.text = Altern_Correct;
@@ -2018,17 +2018,17 @@ public class JS_Play : MonoBehaviour {
 					Altern_Random2 = "Telefone celular";
 					Altern_Random3 = "Máquina de secar cabelos";
 
-					if (x == 1) {
+					if (Pos_Correct == 1) {
 						Altern1_TXT.text = Altern_Correct;
 						Altern2_TXT.text = Altern_Random1;
 						Altern3_TXT.text = Altern_Random2;
 						Altern4_TXT.text = Altern_Random3;
-					} else if (x == 2) {
+					} else if (Pos_Correct == 2) {
 						Altern1_TXT.text = Altern_Random1;
 						Altern2_TXT.text = Altern_Correct;
 						Altern3_TXT.text = Altern_Random2;
 						Altern4_TXT.text = Altern_Random3;
-					} else if (x == 3) {
+					} else if (Pos_Correct == 3) {
 						Altern1_TXT.text = Altern_Random1;
 						Altern2_TXT.text = Altern_Random2;
 						Altern3_TXT.text = Altern_Correct;
@@ -2052,17 +2052,17 @@ public class JS_Play : MonoBehaviour {
 					Altern_Random2 = "Enciclopédia";
 					Altern_Random3 = "Agenda";
 
-					if (x == 1) {
+					if (Pos_Correct == 1) {
 						Altern1_TXT.text = Altern_Correct;
 						Altern2_TXT.text = Altern_Random1;
 						Altern3_TXT.text = Altern_Random2;
 						Altern4_TXT.text = Altern_Random3;
-					} else if (x == 2) {
+					} else if (Pos_Correct == 2) {
 						Altern1_TXT.text = Altern_Random1;
 						Altern2_TXT.text = Altern_Correct;
 						Altern3_TXT.text = Altern_Random2;
 						Altern4_TXT.text = Altern_Random3;
-					} else if (x == 3) {
+					} else if (Pos_Correct == 3) {
 						Altern1_TXT.text = Altern_Random1;
 						Altern2_TXT.text = Altern_Random2;
 						Altern3_TXT.text = Altern_Correct;
@@ -2086,17 +2086,17 @@ public class JS_Play : MonoBehaviour {
 					Altern_Random2 = "Equinócio";
 					Altern_Random3 = "Era do Gelo";
 
-					if (x == 1) {
+					if (Pos_Correct == 1) {
 						Altern1_TXT.text = Altern_Correct;
 						Altern2_TXT.text = Altern_Random1;
 						Altern3_TXT.text = Altern_Random2;
 						Altern4_TXT.text = Altern_Random3;
-					} else if (x == 2) {
+					} else if (Pos_Correct == 2) {
 						Altern1_TXT.text = Altern_Random1;
 						Altern2_TXT.text = Altern_Correct;
 						Altern3_TXT.text = Altern_Random2;
 						Altern4_TXT.text = Altern_Random3;
-					} else if (x == 3) {
+					} else if (Pos_Correct == 3) {
 						Altern1_TXT.text = Altern_Random1;
 						Altern2_TXT.text = Altern_Random2;
 						Altern3_TXT.text = Altern_Correct;
@@ -2120,17 +2120,17 @@ public class JS_Play : MonoBehaviour {
 					Altern_Random2 = "Buraco Negro";
 					Altern_Random3 = "Asteróide";
 
-					if (x == 1) {
+					if (Pos_Correct == 1) {
 						Altern1_TXT.text = Altern_Correct;
 						Altern2_TXT.text = Altern_Random1;
 						Altern3_TXT.text = Altern_Random2;
 						Altern4_TXT.text = Altern_Random3;
-					} else if (x == 2) {
+					} else if (Pos_Correct == 2) {
 						Altern1_TXT.text = Altern_Random1;
 						Altern2_TXT.text = Altern_Correct;
 						Altern3_TXT.text = Altern_Random2;
 						Altern4_TXT.text = Altern_Random3;
-					} else if (x == 3) {
+					} else if (Pos_Correct == 3) {
 						Altern1_TXT.text = Altern_Random1;
 						Altern2_TXT.text = Altern_Random2;
 						Altern3_TXT.text = Altern_Correct;
@@ -2154,17 +2154,17 @@ public class JS_Play : MonoBehaviour {
 					Altern_Random2 = "A libertação dos índios";
 					Altern_Random3 = "A anistia política no país";
 
-					if (x == 1) {
+					if (Pos_Correct == 1) {
 						Altern1_TXT.text = Altern_Correct;
 						Altern2_TXT.text = Altern_Random1;
 						Altern3_TXT.text = Altern_Random2;
 						Altern4_TXT.text = Altern_Random3;
-					} else if (x == 2) {
+					} else if (Pos_Correct == 2) {
 						Altern1_TXT.text = Altern_Random1;
 						Altern2_TXT.text = Altern_Correct;
 						Altern3_TXT.text = Altern_Random2;
 						Altern4_TXT.text = Altern_Random3;
-					} else if (x == 3) {
+					} else if (Pos_Correct == 3) {
 						Altern1_TXT.text = Altern_Random1;
 						Altern2_TXT.text = Altern_Random2;
 						Altern3_TXT.text = Altern_Correct;
@@ -2188,17 +2188,17 @@ public class JS_Play : MonoBehaviour {
 					Altern_Random2 = "São Paulo em dia de chuva";
 					Altern_Random3 = "Belo Horizonte";
 
-					if (x == 1) {
+					if (Pos_Correct == 1) {
 						Altern1_TXT.text = Altern_Correct;
 						Altern2_TXT.text = Altern_Random1;
 						Altern3_TXT.text = Altern_Random2;
 						Altern4_TXT.text = Altern_Random3;
-					} else if (x == 2) {
+					} else if (Pos_Correct == 2) {
 						Altern1_TXT.text = Altern_Random1;
 						Altern2_TXT.text = Altern_Correct;
 						Altern3_TXT.text = Altern_Random2;
 						Altern4_TXT.text = Altern_Random3;
-					} else if (x == 3) {
+					} else if (Pos_Correct == 3) {
 						Altern1_TXT.text = Altern_Random1;
 						Altern2_TXT.text = Altern_Random2;
 						Altern3_TXT.text = Altern_Correct;
@@ -2222,17 +2222,17 @@ public class JS_Play : MonoBehaviour {
 					Altern_Random2 = "Santos";
 					Altern_Random3 = "Manaus";
 
-					if (x == 1) {
+					if (Pos_Correct == 1) {
 						Altern1_TXT.text = Altern_Correct;
 						Altern2_TXT.text = Altern_Random1;
 						Altern3_TXT.text = Altern_Random2;
 						Altern4_TXT.text = Altern_Random3;
-					} else if (x == 2) {
+					} else if (Pos_Correct == 2) {
 						Altern1_TXT.text = Altern_Random1;
 						Altern2_TXT.text = Altern_Correct;
 						Altern3_TXT.text = Altern_Random2;
 						Altern4_TXT.text = Altern_Random3;
-					} else if (x == 3) {
+					} else if (Pos_Correct == 3) {
 						Altern1_TXT.text = Altern_Random1;
 						Altern2_TXT.text = Altern_Random2;
 						Altern3_TXT.text = Altern_Correct;
@@ -2256,17 +2256,17 @@ public class JS_Play : MonoBehaviour {
 					Altern_Random2 = "Guerra dos 100 anos";
 					Altern_Random3 = "Primeira Guerra Mundial";
 
-					if (x == 1) {
+					if (Pos_Correct == 1) {
 						Altern1_TXT.text = Altern_Correct;
 						Altern2_TXT.text = Altern_Random1;
 						Altern3_TXT.text = Altern_Random2;
 						Altern4_TXT.text = Altern_Random3;
-					} else if (x == 2) {
+					} else if (Pos_Correct == 2) {
 						Altern1_TXT.text = Altern_Random1;
 						Altern2_TXT.text = Altern_Correct;
 						Altern3_TXT.text = Altern_Random2;
 						Altern4_TXT.text = Altern_Random3;
-					} else if (x == 3) {
+					} else if (Pos_Correct == 3) {
 						Altern1_TXT.text = Altern_Random1;
 						Altern2_TXT.text = Altern_Random2;
 						Altern3_TXT.text = Altern_Correct;
@@ -2290,17 +2290,17 @@ public class JS_Play : MonoBehaviour {
 					Altern_Random2 = "Anualmente";
 					Altern_Random3 = "Duas vezes por mês";
 
-					if (x == 1) {
+					if (Pos_Correct == 1) {
 						Altern1_TXT.text = Altern_Correct;
 						Altern2_TXT.text = Altern_Random1;
 						Altern3_TXT.text = Altern_Random2;
 						Altern4_TXT.text = Altern_Random3;
-					} else if (x == 2) {
+					} else if (Pos_Correct == 2) {
 						Altern1_TXT.text = Altern_Random1;
 						Altern2_TXT.text = Altern_Correct;
 						Altern3_TXT.text = Altern_Random2;
 						Altern4_TXT.text = Altern_Random3;
-					} else if (x == 3) {
+					} else if (Pos_Correct == 3) {
 						Altern1_TXT.text = Altern_Random1;
 						Altern2_TXT.text = Altern_Random2;
 						Altern3_TXT.text = Altern_Correct;
@@ -2324,17 +2324,17 @@ public class JS_Play : MonoBehaviour {
 					Altern_Random2 = "Diabete";
 					Altern_Random3 = "Catapora";
 
-					if (x == 1) {
+					if (Pos_Correct == 1) {
 						Altern1_TXT.text = Altern_Correct;
 						Altern2_TXT.text = Altern_Random1;
 						Altern3_TXT.text = Altern_Random2;
 						Altern4_TXT.text = Altern_Random3;
-					} else if (x == 2) {
+					} else if (Pos_Correct == 2) {
 						Altern1_TXT.text = Altern_Random1;
 						Altern2_TXT.text = Altern_Correct;
 						Altern3_TXT.text = Altern_Random2;
 						Altern4_TXT.text = Altern_Random3;
-					} else if (x == 3) {
+					} else if (Pos_Correct == 3) {
 						Altern1_TXT.text = Altern_Random1;
 						Altern2_TXT.text = Altern_Random2;
 						Altern3_TXT.text = Altern_Correct;
@@ -2358,17 +2358,17 @@ public class JS_Play : MonoBehaviour {
 					Altern_Random2 = "12 horas";
 					Altern_Random3 = "3 horas";
 
-					if (x == 1) {
+					if (Pos_Correct == 1) {
 						Altern1_TXT.text = Altern_Correct;
 						Altern2_TXT.text = Altern_Random1;
 						Altern3_TXT.text = Altern_Random2;
 						Altern4_TXT.text = Altern_Random3;
-					} else if (x == 2) {
+					} else if (Pos_Correct == 2) {
 						Altern1_TXT.text = Altern_Random1;
 						Altern2_TXT.text = Altern_Correct;
 						Altern3_TXT.text = Altern_Random2;
 						Altern4_TXT.text = Altern_Random3;
-					} else if (x == 3) {
+					} else if (Pos_Correct == 3) {
 						Altern1_TXT.text = Altern_Random1;
 						Altern2_TXT.text = Altern_Random2;
 						Altern3_TXT.text = Altern_Correct;
@@ -2392,17 +2392,17 @@ public class JS_Play : MonoBehaviour {
 					Altern_Random2 = "Euforia";
 					Altern_Random3 = "Fome";
 
-					if (x == 1) {
+					if (Pos_Correct == 1) {
 						Altern1_TXT.text = Altern_Correct;
 						Altern2_TXT.text = Altern_Random1;
 						Altern3_TXT.text = Altern_Random2;
 						Altern4_TXT.text = Altern_Random3;
-					} else if (x == 2) {
+					} else if (Pos_Correct == 2) {
 						Altern1_TXT.text = Altern_Random1;
 						Altern2_TXT.text = Altern_Correct;
 						Altern3_TXT.text = Altern_Random2;
 						Altern4_TXT.text = Altern_Random3;
-					} else if (x == 3) {
+					} else if (Pos_Correct == 3) {
 						Altern1_TXT.text = Altern_Random1;
 						Altern2_TXT.text = Altern_Random2;
 						Altern3_TXT.text = Altern_Correct;
@@ -2426,17 +2426,17 @@ public class JS_Play : MonoBehaviour {
 					Altern_Random2 = "Cárie";
 					Altern_Random3 = "Urticária";
 
-					if (x == 1) {
+					if (Pos_Correct == 1) {
 						Altern1_TXT.text = Altern_Correct;
 						Altern2_TXT.text = Altern_Random1;
 						Altern3_TXT.text = Altern_Random2;
 						Altern4_TXT.text = Altern_Random3;
-					} else if (x == 2) {
+					} else if (Pos_Correct == 2) {
 						Altern1_TXT.text = Altern_Random1;
 						Altern2_TXT.text = Altern_Correct;
 						Altern3_TXT.text = Altern_Random2;
 						Altern4_TXT.text = Altern_Random3;
-					} else if (x == 3) {
+					} else if (Pos_Correct == 3) {
 						Altern1_TXT.text = Altern_Random1;
 						Altern2_TXT.text = Altern_Random2;
 						Altern3_TXT.text = Altern_Correct;
@@ -2460,17 +2460,17 @@ public class JS_Play : MonoBehaviour {
 					Altern_Random2 = "Colocar no bolso dela um frasco com água benta";
 					Altern_Random3 = "Lavar a criança com perfume de alfazema";
 
-					if (x == 1) {
+					if (Pos_Correct == 1) {
 						Altern1_TXT.text = Altern_Correct;
 						Altern2_TXT.text = Altern_Random1;
 						Altern3_TXT.text = Altern_Random2;
 						Altern4_TXT.text = Altern_Random3;
-					} else if (x == 2) {
+					} else if (Pos_Correct == 2) {
 						Altern1_TXT.text = Altern_Random1;
 						Altern2_TXT.text = Altern_Correct;
 						Altern3_TXT.text = Altern_Random2;
 						Altern4_TXT.text = Altern_Random3;
-					} else if (x == 3) {
+					} else if (Pos_Correct == 3) {
 						Altern1_TXT.text = Altern_Random1;
 						Altern2_TXT.text = Altern_Random2;
 						Altern3_TXT.text = Altern_Correct;
@@ -2494,17 +2494,17 @@ public class JS_Play : MonoBehaviour {
 					Altern_Random2 = "É um antigo código das doutrinas secretas";
 					Altern_Random3 = "É um modo muito antigo de dar boas vindas aos visitantes";
 
-					if (x == 1) {
+					if (Pos_Correct == 1) {
 						Altern1_TXT.text = Altern_Correct;
 						Altern2_TXT.text = Altern_Random1;
 						Altern3_TXT.text = Altern_Random2;
 						Altern4_TXT.text = Altern_Random3;
-					} else if (x == 2) {
+					} else if (Pos_Correct == 2) {
 						Altern1_TXT.text = Altern_Random1;
 						Altern2_TXT.text = Altern_Correct;
 						Altern3_TXT.text = Altern_Random2;
 						Altern4_TXT.text = Altern_Random3;
-					} else if (x == 3) {
+					} else if (Pos_Correct == 3) {
 						Altern1_TXT.text = Altern_Random1;
 						Altern2_TXT.text = Altern_Random2;
 						Altern3_TXT.text = Altern_Correct;
@@ -2528,17 +2528,17 @@ public class JS_Play : MonoBehaviour {
 					Altern_Random2 = "Matinta Pereira ou Perêra";
 					Altern_Random3 = "A Mulher da Meia Noite";
 
-					if (x == 1) {
+					if (Pos_Correct == 1) {
 						Altern1_TXT.text = Altern_Correct;
 						Altern2_TXT.text = Altern_Random1;
 						Altern3_TXT.text = Altern_Random2;
 						Altern4_TXT.text = Altern_Random3;
-					} else if (x == 2) {
+					} else if (Pos_Correct == 2) {
 						Altern1_TXT.text = Altern_Random1;
 						Altern2_TXT.text = Altern_Correct;
 						Altern3_TXT.text = Altern_Random2;
 						Altern4_TXT.text = Altern_Random3;
-					} else if (x == 3) {
+					} else if (Pos_Correct == 3) {
 						Altern1_TXT.text = Altern_Random1;
 						Altern2_TXT.text = Altern_Random2;
 						Altern3_TXT.text = Altern_Correct;
@@ -2562,17 +2562,17 @@ public class JS_Play : MonoBehaviour {
 					Altern_Random2 = "O Papa Figo";
 					Altern_Random3 = "O Saci Pai";
 
-					if (x == 1) {
+					if (Pos_Correct == 1) {
 						Altern1_TXT.text = Altern_Correct;
 						Altern2_TXT.text = Altern_Random1;
 						Altern3_TXT.text = Altern_Random2;
 						Altern4_TXT.text = Altern_Random3;
-					} else if (x == 2) {
+					} else if (Pos_Correct == 2) {
 						Altern1_TXT.text = Altern_Random1;
 						Altern2_TXT.text = Altern_Correct;
 						Altern3_TXT.text = Altern_Random2;
 						Altern4_TXT.text = Altern_Random3;
-					} else if (x == 3) {
+					} else if (Pos_Correct == 3) {
 						Altern1_TXT.text = Altern_Random1;
 						Altern2_TXT.text = Altern_Random2;
 						Altern3_TXT.text = Altern_Correct;
@@ -2596,17 +2596,17 @@ public class JS_Play : MonoBehaviour {
 					Altern_Random2 = "Saci Pererê";
 					Altern_Random3 = "Chupa Cabra";
 
-					if (x == 1) {
+					if (Pos_Correct == 1) {
 						Altern1_TXT.text = Altern_Correct;
 						Altern2_TXT.text = Altern_Random1;
 						Altern3_TXT.text = Altern_Random2;
 						Altern4_TXT.text = Altern_Random3;
-					} else if (x == 2) {
+					} else if (Pos_Correct == 2) {
 						Altern1_TXT.text = Altern_Random1;
 						Altern2_TXT.text = Altern_Correct;
 						Altern3_TXT.text = Altern_Random2;
 						Altern4_TXT.text = Altern_Random3;
-					} else if (x == 3) {
+					} else if (Pos_Correct == 3) {
 						Altern1_TXT.text = Altern_Random1;
 						Altern2_TXT.text = Altern_Random2;
 						Altern3_TXT.text = Altern_Correct;
@@ -2630,17 +2630,17 @@ public class JS_Play : MonoBehaviour {
 					Altern_Random2 = "Saci";
 					Altern_Random3 = "Negrinho do Pastoreio";
 
-					if (x == 1) {
+					if (Pos_Correct == 1) {
 						Altern1_TXT.text = Altern_Correct;
 						Altern2_TXT.text = Altern_Random1;
 						Altern3_TXT.text = Altern_Random2;
 						Altern4_TXT.text = Altern_Random3;
-					} else if (x == 2) {
+					} else if (Pos_Correct == 2) {
 						Altern1_TXT.text = Altern_Random1;
 						Altern2_TXT.text = Altern_Correct;
 						Altern3_TXT.text = Altern_Random2;
 						Altern4_TXT.text = Altern_Random3;
-					} else if (x == 3) {
+					} else if (Pos_Correct == 3) {
 						Altern1_TXT.text = Altern_Random1;
 						Altern2_TXT.text = Altern_Random2;
 						Altern3_TXT.text = Altern_Correct;
@@ -2664,17 +2664,17 @@ public class JS_Play : MonoBehaviour {
 					Altern_Random2 = "Um Lobo";
 					Altern_Random3 = "Um Gato";
 
-					if (x == 1) {
+					if (Pos_Correct == 1) {
 						Altern1_TXT.text = Altern_Correct;
 						Altern2_TXT.text = Altern_Random1;
 						Altern3_TXT.text = Altern_Random2;
 						Altern4_TXT.text = Altern_Random3;
-					} else if (x == 2) {
+					} else if (Pos_Correct == 2) {
 						Altern1_TXT.text = Altern_Random1;
 						Altern2_TXT.text = Altern_Correct;
 						Altern3_TXT.text = Altern_Random2;
 						Altern4_TXT.text = Altern_Random3;
-					} else if (x == 3) {
+					} else if (Pos_Correct == 3) {
 						Altern1_TXT.text = Altern_Random1;
 						Altern2_TXT.text = Altern_Random2;
 						Altern3_TXT.text = Altern_Correct;
@@ -2698,17 +2698,17 @@ public class JS_Play : MonoBehaviour {
 					Altern_Random2 = "Espécie de canibal africano";
 					Altern_Random3 = "Termo como são conhecidos os atores de pouco talento";
 
-					if (x == 1) {
+					if (Pos_Correct == 1) {
 						Altern1_TXT.text = Altern_Correct;
 						Altern2_TXT.text = Altern_Random1;
 						Altern3_TXT.text = Altern_Random2;
 						Altern4_TXT.text = Altern_Random3;
-					} else if (x == 2) {
+					} else if (Pos_Correct == 2) {
 						Altern1_TXT.text = Altern_Random1;
 						Altern2_TXT.text = Altern_Correct;
 						Altern3_TXT.text = Altern_Random2;
 						Altern4_TXT.text = Altern_Random3;
-					} else if (x == 3) {
+					} else if (Pos_Correct == 3) {
 						Altern1_TXT.text = Altern_Random1;
 						Altern2_TXT.text = Altern_Random2;
 						Altern3_TXT.text = Altern_Correct;
@@ -2732,17 +2732,17 @@ public class JS_Play : MonoBehaviour {
 					Altern_Random2 = "Paris";
 					Altern_Random3 = "Estocolmo";
 
-					if (x == 1) {
+					if (Pos_Correct == 1) {
 						Altern1_TXT.text = Altern_Correct;
 						Altern2_TXT.text = Altern_Random1;
 						Altern3_TXT.text = Altern_Random2;
 						Altern4_TXT.text = Altern_Random3;
-					} else if (x == 2) {
+					} else if (Pos_Correct == 2) {
 						Altern1_TXT.text = Altern_Random1;
 						Altern2_TXT.text = Altern_Correct;
 						Altern3_TXT.text = Altern_Random2;
 						Altern4_TXT.text = Altern_Random3;
-					} else if (x == 3) {
+					} else if (Pos_Correct == 3) {
 						Altern1_TXT.text = Altern_Random1;
 						Altern2_TXT.text = Altern_Random2;
 						Altern3_TXT.text = Altern_Correct;
@@ -2766,17 +2766,17 @@ public class JS_Play : MonoBehaviour {
 					Altern_Random2 = "Real";
 					Altern_Random3 = "Franco";
 
-					if (x == 1) {
+					if (Pos_Correct == 1) {
 						Altern1_TXT.text = Altern_Correct;
 						Altern2_TXT.text = Altern_Random1;
 						Altern3_TXT.text = Altern_Random2;
 						Altern4_TXT.text = Altern_Random3;
-					} else if (x == 2) {
+					} else if (Pos_Correct == 2) {
 						Altern1_TXT.text = Altern_Random1;
 						Altern2_TXT.text = Altern_Correct;
 						Altern3_TXT.text = Altern_Random2;
 						Altern4_TXT.text = Altern_Random3;
-					} else if (x == 3) {
+					} else if (Pos_Correct == 3) {
 						Altern1_TXT.text = Altern_Random1;
 						Altern2_TXT.text = Altern_Random2;
 						Altern3_TXT.text = Altern_Correct;
@@ -2800,17 +2800,17 @@ public class JS_Play : MonoBehaviour {
 					Altern_Random2 = "Europa";
 					Altern_Random3 = "América";
 
-					if (x == 1) {
+					if (Pos_Correct == 1) {
 						Altern1_TXT.text = Altern_Correct;
 						Altern2_TXT.text = Altern_Random1;
 						Altern3_TXT.text = Altern_Random2;
 						Altern4_TXT.text = Altern_Random3;
-					} else if (x == 2) {
+					} else if (Pos_Correct == 2) {
 						Altern1_TXT.text = Altern_Random1;
 						Altern2_TXT.text = Altern_Correct;
 						Altern3_TXT.text = Altern_Random2;
 						Altern4_TXT.text = Altern_Random3;
-					} else if (x == 3) {
+					} else if (Pos_Correct == 3) {
 						Altern1_TXT.text = Altern_Random1;
 						Altern2_TXT.text = Altern_Random2;
 						Altern3_TXT.text = Altern_Correct;
@@ -2835,17 +2835,17 @@ public class JS_Play : MonoBehaviour {
 					Altern_Random2 = "Voleibol";
 					Altern_Random3 = "Golfe";
 
-					if (x == 1) {
+					if (Pos_Correct == 1) {
 						Altern1_TXT.text = Altern_Correct;
 						Altern2_TXT.text = Altern_Random1;
 						Altern3_TXT.text = Altern_Random2;
 						Altern4_TXT.text = Altern_Random3;
-					} else if (x == 2) {
+					} else if (Pos_Correct == 2) {
 						Altern1_TXT.text = Altern_Random1;
 						Altern2_TXT.text = Altern_Correct;
 						Altern3_TXT.text = Altern_Random2;
 						Altern4_TXT.text = Altern_Random3;
-					} else if (x == 3) {
+					} else if (Pos_Correct == 3) {
 						Altern1_TXT.text = Altern_Random1;
 						Altern2_TXT.text = Altern_Random2;
 						Altern3_TXT.text = Altern_Correct;
@@ -2869,17 +2869,17 @@ public class JS_Play : MonoBehaviour {
 					Altern_Random2 = "Tênis";
 					Altern_Random3 = "Bilhar";
 
-					if (x == 1) {
+					if (Pos_Correct == 1) {
 						Altern1_TXT.text = Altern_Correct;
 						Altern2_TXT.text = Altern_Random1;
 						Altern3_TXT.text = Altern_Random2;
 						Altern4_TXT.text = Altern_Random3;
-					} else if (x == 2) {
+					} else if (Pos_Correct == 2) {
 						Altern1_TXT.text = Altern_Random1;
 						Altern2_TXT.text = Altern_Correct;
 						Altern3_TXT.text = Altern_Random2;
 						Altern4_TXT.text = Altern_Random3;
-					} else if (x == 3) {
+					} else if (Pos_Correct == 3) {
 						Altern1_TXT.text = Altern_Random1;
 						Altern2_TXT.text = Altern_Random2;
 						Altern3_TXT.text = Altern_Correct;
@@ -2903,17 +2903,17 @@ public class JS_Play : MonoBehaviour {
 					Altern_Random2 = "10";
 					Altern_Random3 = "9";
 
-					if (x == 1) {
+					if (Pos_Correct == 1) {
 						Altern1_TXT.text = Altern_Correct;
 						Altern2_TXT.text = Altern_Random1;
 						Altern3_TXT.text = Altern_Random2;
 						Altern4_TXT.text = Altern_Random3;
-					} else if (x == 2) {
+					} else if (Pos_Correct == 2) {
 						Altern1_TXT.text = Altern_Random1;
 						Altern2_TXT.text = Altern_Correct;
 						Altern3_TXT.text = Altern_Random2;
 						Altern4_TXT.text = Altern_Random3;
-					} else if (x == 3) {
+					} else if (Pos_Correct == 3) {
 						Altern1_TXT.text = Altern_Random1;
 						Altern2_TXT.text = Altern_Random2;
 						Altern3_TXT.text = Altern_Correct;
@@ -2938,17 +2938,17 @@ public class JS_Play : MonoBehaviour {
 					Altern_Random2 = "Indívíduo que costuma falar em voz alta";
 					Altern_Random3 = "Soprar um trombone ou corneta";
 
-					if (x == 1) {
+					if (Pos_Correct == 1) {
 						Altern1_TXT.text = Altern_Correct;
 						Altern2_TXT.text = Altern_Random1;
 						Altern3_TXT.text = Altern_Random2;
 						Altern4_TXT.text = Altern_Random3;
-					} else if (x == 2) {
+					} else if (Pos_Correct == 2) {
 						Altern1_TXT.text = Altern_Random1;
 						Altern2_TXT.text = Altern_Correct;
 						Altern3_TXT.text = Altern_Random2;
 						Altern4_TXT.text = Altern_Random3;
-					} else if (x == 3) {
+					} else if (Pos_Correct == 3) {
 						Altern1_TXT.text = Altern_Random1;
 						Altern2_TXT.text = Altern_Random2;
 						Altern3_TXT.text = Altern_Correct;
@@ -2972,17 +2972,17 @@ public class JS_Play : MonoBehaviour {
 					Altern_Random2 = "O Cíclope";
 					Altern_Random3 = "A Esfinge";
 
-					if (x == 1) {
+					if (Pos_Correct == 1) {
 						Altern1_TXT.text = Altern_Correct;
 						Altern2_TXT.text = Altern_Random1;
 						Altern3_TXT.text = Altern_Random2;
 						Altern4_TXT.text = Altern_Random3;
-					} else if (x == 2) {
+					} else if (Pos_Correct == 2) {
 						Altern1_TXT.text = Altern_Random1;
 						Altern2_TXT.text = Altern_Correct;
 						Altern3_TXT.text = Altern_Random2;
 						Altern4_TXT.text = Altern_Random3;
-					} else if (x == 3) {
+					} else if (Pos_Correct == 3) {
 						Altern1_TXT.text = Altern_Random1;
 						Altern2_TXT.text = Altern_Random2;
 						Altern3_TXT.text = Altern_Correct;
@@ -3006,17 +3006,17 @@ public class JS_Play : MonoBehaviour {
 					Altern_Random2 = "O Queen Elisabeth";
 					Altern_Random3 = "The Big Ship";
 
-					if (x == 1) {
+					if (Pos_Correct == 1) {
 						Altern1_TXT.text = Altern_Correct;
 						Altern2_TXT.text = Altern_Random1;
 						Altern3_TXT.text = Altern_Random2;
 						Altern4_TXT.text = Altern_Random3;
-					} else if (x == 2) {
+					} else if (Pos_Correct == 2) {
 						Altern1_TXT.text = Altern_Random1;
 						Altern2_TXT.text = Altern_Correct;
 						Altern3_TXT.text = Altern_Random2;
 						Altern4_TXT.text = Altern_Random3;
-					} else if (x == 3) {
+					} else if (Pos_Correct == 3) {
 						Altern1_TXT.text = Altern_Random1;
 						Altern2_TXT.text = Altern_Random2;
 						Altern3_TXT.text = Altern_Correct;
@@ -3040,17 +3040,17 @@ public class JS_Play : MonoBehaviour {
 					Altern_Random2 = "10 reais";
 					Altern_Random3 = "25 reais";
 
-					if (x == 1) {
+					if (Pos_Correct == 1) {
 						Altern1_TXT.text = Altern_Correct;
 						Altern2_TXT.text = Altern_Random1;
 						Altern3_TXT.text = Altern_Random2;
 						Altern4_TXT.text = Altern_Random3;
-					} else if (x == 2) {
+					} else if (Pos_Correct == 2) {
 						Altern1_TXT.text = Altern_Random1;
 						Altern2_TXT.text = Altern_Correct;
 						Altern3_TXT.text = Altern_Random2;
 						Altern4_TXT.text = Altern_Random3;
-					} else if (x == 3) {
+					} else if (Pos_Correct == 3) {
 						Altern1_TXT.text = Altern_Random1;
 						Altern2_TXT.text = Altern_Random2;
 						Altern3_TXT.text = Altern_Correct;
@@ -3074,17 +3074,17 @@ public class JS_Play : MonoBehaviour {
 					Altern_Random2 = "Laranja";
 					Altern_Random3 = "Marrom com pintas amarelas";
 
-					if (x == 1) {
+					if (Pos_Correct == 1) {
 						Altern1_TXT.text = Altern_Correct;
 						Altern2_TXT.text = Altern_Random1;
 						Altern3_TXT.text = Altern_Random2;
 						Altern4_TXT.text = Altern_Random3;
-					} else if (x == 2) {
+					} else if (Pos_Correct == 2) {
 						Altern1_TXT.text = Altern_Random1;
 						Altern2_TXT.text = Altern_Correct;
 						Altern3_TXT.text = Altern_Random2;
 						Altern4_TXT.text = Altern_Random3;
-					} else if (x == 3) {
+					} else if (Pos_Correct == 3) {
 						Altern1_TXT.text = Altern_Random1;
 						Altern2_TXT.text = Altern_Random2;
 						Altern3_TXT.text = Altern_Correct;
@@ -3108,17 +3108,17 @@ public class JS_Play : MonoBehaviour {
 					Altern_Random2 = "Gosta de criar patos";
 					Altern_Random3 = "Tem a mão aberta";
 
-					if (x == 1) {
+					if (Pos_Correct == 1) {
 						Altern1_TXT.text = Altern_Correct;
 						Altern2_TXT.text = Altern_Random1;
 						Altern3_TXT.text = Altern_Random2;
 						Altern4_TXT.text = Altern_Random3;
-					} else if (x == 2) {
+					} else if (Pos_Correct == 2) {
 						Altern1_TXT.text = Altern_Random1;
 						Altern2_TXT.text = Altern_Correct;
 						Altern3_TXT.text = Altern_Random2;
 						Altern4_TXT.text = Altern_Random3;
-					} else if (x == 3) {
+					} else if (Pos_Correct == 3) {
 						Altern1_TXT.text = Altern_Random1;
 						Altern2_TXT.text = Altern_Random2;
 						Altern3_TXT.text = Altern_Correct;
@@ -3142,17 +3142,17 @@ public class JS_Play : MonoBehaviour {
 					Altern_Random2 = "A terra dos equipamentos eletrônicos";
 					Altern_Random3 = "A terra onde o vento faz a curva";
 
-					if (x == 1) {
+					if (Pos_Correct == 1) {
 						Altern1_TXT.text = Altern_Correct;
 						Altern2_TXT.text = Altern_Random1;
 						Altern3_TXT.text = Altern_Random2;
 						Altern4_TXT.text = Altern_Random3;
-					} else if (x == 2) {
+					} else if (Pos_Correct == 2) {
 						Altern1_TXT.text = Altern_Random1;
 						Altern2_TXT.text = Altern_Correct;
 						Altern3_TXT.text = Altern_Random2;
 						Altern4_TXT.text = Altern_Random3;
-					} else if (x == 3) {
+					} else if (Pos_Correct == 3) {
 						Altern1_TXT.text = Altern_Random1;
 						Altern2_TXT.text = Altern_Random2;
 						Altern3_TXT.text = Altern_Correct;
@@ -3176,17 +3176,17 @@ public class JS_Play : MonoBehaviour {
 					Altern_Random2 = "Bota";
 					Altern_Random3 = "Sandália";
 
-					if (x == 1) {
+					if (Pos_Correct == 1) {
 						Altern1_TXT.text = Altern_Correct;
 						Altern2_TXT.text = Altern_Random1;
 						Altern3_TXT.text = Altern_Random2;
 						Altern4_TXT.text = Altern_Random3;
-					} else if (x == 2) {
+					} else if (Pos_Correct == 2) {
 						Altern1_TXT.text = Altern_Random1;
 						Altern2_TXT.text = Altern_Correct;
 						Altern3_TXT.text = Altern_Random2;
 						Altern4_TXT.text = Altern_Random3;
-					} else if (x == 3) {
+					} else if (Pos_Correct == 3) {
 						Altern1_TXT.text = Altern_Random1;
 						Altern2_TXT.text = Altern_Random2;
 						Altern3_TXT.text = Altern_Correct;
@@ -3210,17 +3210,17 @@ public class JS_Play : MonoBehaviour {
 					Altern_Random2 = "30 dias";
 					Altern_Random3 = "15 dias";
 
-					if (x == 1) {
+					if (Pos_Correct == 1) {
 						Altern1_TXT.text = Altern_Correct;
 						Altern2_TXT.text = Altern_Random1;
 						Altern3_TXT.text = Altern_Random2;
 						Altern4_TXT.text = Altern_Random3;
-					} else if (x == 2) {
+					} else if (Pos_Correct == 2) {
 						Altern1_TXT.text = Altern_Random1;
 						Altern2_TXT.text = Altern_Correct;
 						Altern3_TXT.text = Altern_Random2;
 						Altern4_TXT.text = Altern_Random3;
-					} else if (x == 3) {
+					} else if (Pos_Correct == 3) {
 						Altern1_TXT.text = Altern_Random1;
 						Altern2_TXT.text = Altern_Random2;
 						Altern3_TXT.text = Altern_Correct;
@@ -3244,17 +3244,17 @@ public class JS_Play : MonoBehaviour {
 					Altern_Random2 = "Um Animal";
 					Altern_Random3 = "Um Estado";
 
-					if (x == 1) {
+					if (Pos_Correct == 1) {
 						Altern1_TXT.text = Altern_Correct;
 						Altern2_TXT.text = Altern_Random1;
 						Altern3_TXT.text = Altern_Random2;
 						Altern4_TXT.text = Altern_Random3;
-					} else if (x == 2) {
+					} else if (Pos_Correct == 2) {
 						Altern1_TXT.text = Altern_Random1;
 						Altern2_TXT.text = Altern_Correct;
 						Altern3_TXT.text = Altern_Random2;
 						Altern4_TXT.text = Altern_Random3;
-					} else if (x == 3) {
+					} else if (Pos_Correct == 3) {
 						Altern1_TXT.text = Altern_Random1;
 						Altern2_TXT.text = Altern_Random2;
 						Altern3_TXT.text = Altern_Correct;
@@ -3278,17 +3278,17 @@ public class JS_Play : MonoBehaviour {
 					Altern_Random2 = "5 pés";
 					Altern_Random3 = "20 pés";
 
-					if (x == 1) {
+					if (Pos_Correct == 1) {
 						Altern1_TXT.text = Altern_Correct;
 						Altern2_TXT.text = Altern_Random1;
 						Altern3_TXT.text = Altern_Random2;
 						Altern4_TXT.text = Altern_Random3;
-					} else if (x == 2) {
+					} else if (Pos_Correct == 2) {
 						Altern1_TXT.text = Altern_Random1;
 						Altern2_TXT.text = Altern_Correct;
 						Altern3_TXT.text = Altern_Random2;
 						Altern4_TXT.text = Altern_Random3;
-					} else if (x == 3) {
+					} else if (Pos_Correct == 3) {
 						Altern1_TXT.text = Altern_Random1;
 						Altern2_TXT.text = Altern_Random2;
 						Altern3_TXT.text = Altern_Correct;
@@ -3313,17 +3313,17 @@ public class JS_Play : MonoBehaviour {
 					Altern_Random2 = "Paris";
 					Altern_Random3 = "Madri";
 
-					if (x == 1) {
+					if (Pos_Correct == 1) {
 						Altern1_TXT.text = Altern_Correct;
 						Altern2_TXT.text = Altern_Random1;
 						Altern3_TXT.text = Altern_Random2;
 						Altern4_TXT.text = Altern_Random3;
-					} else if (x == 2) {
+					} else if (Pos_Correct == 2) {
 						Altern1_TXT.text = Altern_Random1;
 						Altern2_TXT.text = Altern_Correct;
 						Altern3_TXT.text = Altern_Random2;
 						Altern4_TXT.text = Altern_Random3;
-					} else if (x == 3) {
+					} else if (Pos_Correct == 3) {
 						Altern1_TXT.text = Altern_Random1;
 						Altern2_TXT.text = Altern_Random2;
 						Altern3_TXT.text = Altern_Correct;
@@ -3347,17 +3347,17 @@ public class JS_Play : MonoBehaviour {
 					Altern_Random2 = "Amsterdã";
 					Altern_Random3 = "Berlim";
 
-					if (x == 1) {
+					if (Pos_Correct == 1) {
 						Altern1_TXT.text = Altern_Correct;
 						Altern2_TXT.text = Altern_Random1;
 						Altern3_TXT.text = Altern_Random2;
 						Altern4_TXT.text = Altern_Random3;
-					} else if (x == 2) {
+					} else if (Pos_Correct == 2) {
 						Altern1_TXT.text = Altern_Random1;
 						Altern2_TXT.text = Altern_Correct;
 						Altern3_TXT.text = Altern_Random2;
 						Altern4_TXT.text = Altern_Random3;
-					} else if (x == 3) {
+					} else if (Pos_Correct == 3) {
 						Altern1_TXT.text = Altern_Random1;
 						Altern2_TXT.text = Altern_Random2;
 						Altern3_TXT.text = Altern_Correct;
@@ -3381,17 +3381,17 @@ public class JS_Play : MonoBehaviour {
 					Altern_Random2 = "Baía da Guanabara";
 					Altern_Random3 = "Interior do Mato Grosso do Sul";
 
-					if (x == 1) {
+					if (Pos_Correct == 1) {
 						Altern1_TXT.text = Altern_Correct;
 						Altern2_TXT.text = Altern_Random1;
 						Altern3_TXT.text = Altern_Random2;
 						Altern4_TXT.text = Altern_Random3;
-					} else if (x == 2) {
+					} else if (Pos_Correct == 2) {
 						Altern1_TXT.text = Altern_Random1;
 						Altern2_TXT.text = Altern_Correct;
 						Altern3_TXT.text = Altern_Random2;
 						Altern4_TXT.text = Altern_Random3;
-					} else if (x == 3) {
+					} else if (Pos_Correct == 3) {
 						Altern1_TXT.text = Altern_Random1;
 						Altern2_TXT.text = Altern_Random2;
 						Altern3_TXT.text = Altern_Correct;
@@ -3415,17 +3415,17 @@ public class JS_Play : MonoBehaviour {
 					Altern_Random2 = "Argélia";
 					Altern_Random3 = "Etiópia";
 
-					if (x == 1) {
+					if (Pos_Correct == 1) {
 						Altern1_TXT.text = Altern_Correct;
 						Altern2_TXT.text = Altern_Random1;
 						Altern3_TXT.text = Altern_Random2;
 						Altern4_TXT.text = Altern_Random3;
-					} else if (x == 2) {
+					} else if (Pos_Correct == 2) {
 						Altern1_TXT.text = Altern_Random1;
 						Altern2_TXT.text = Altern_Correct;
 						Altern3_TXT.text = Altern_Random2;
 						Altern4_TXT.text = Altern_Random3;
-					} else if (x == 3) {
+					} else if (Pos_Correct == 3) {
 						Altern1_TXT.text = Altern_Random1;
 						Altern2_TXT.text = Altern_Random2;
 						Altern3_TXT.text = Altern_Correct;
@@ -3449,17 +3449,17 @@ public class JS_Play : MonoBehaviour {
 					Altern_Random2 = "Ciclo do Pau Brasil";
 					Altern_Random3 = "Quilombo dos Palmares";
 
-					if (x == 1) {
+					if (Pos_Correct == 1) {
 						Altern1_TXT.text = Altern_Correct;
 						Altern2_TXT.text = Altern_Random1;
 						Altern3_TXT.text = Altern_Random2;
 						Altern4_TXT.text = Altern_Random3;
-					} else if (x == 2) {
+					} else if (Pos_Correct == 2) {
 						Altern1_TXT.text = Altern_Random1;
 						Altern2_TXT.text = Altern_Correct;
 						Altern3_TXT.text = Altern_Random2;
 						Altern4_TXT.text = Altern_Random3;
-					} else if (x == 3) {
+					} else if (Pos_Correct == 3) {
 						Altern1_TXT.text = Altern_Random1;
 						Altern2_TXT.text = Altern_Random2;
 						Altern3_TXT.text = Altern_Correct;
@@ -3483,17 +3483,17 @@ public class JS_Play : MonoBehaviour {
 					Altern_Random2 = "PixelGames";
 					Altern_Random3 = "Nenhuma das anteriores";
 
-					if (x == 1) {
+					if (Pos_Correct == 1) {
 						Altern1_TXT.text = Altern_Correct;
 						Altern2_TXT.text = Altern_Random1;
 						Altern3_TXT.text = Altern_Random2;
 						Altern4_TXT.text = Altern_Random3;
-					} else if (x == 2) {
+					} else if (Pos_Correct == 2) {
 						Altern1_TXT.text = Altern_Random1;
 						Altern2_TXT.text = Altern_Correct;
 						Altern3_TXT.text = Altern_Random2;
 						Altern4_TXT.text = Altern_Random3;
-					} else if (x == 3) {
+					} else if (Pos_Correct == 3) {
 						Altern1_TXT.text = Altern_Random1;
 						Altern2_TXT.text = Altern_Random2;
 						Altern3_TXT.text = Altern_Correct;
@@ -3527,7 +3527,7 @@ public class JS_Play : MonoBehaviour {
 
 		GetComponent<JS_Search>().StartSearch();
 		Numb_Quest = UnityEngine.Random.Range (1,101);
-		x = UnityEngine.Random.Range (1,5);
+		Pos_Correct = UnityEngine.Random.Range (1,5);
 	}
 
 	public void Altern1 ()
