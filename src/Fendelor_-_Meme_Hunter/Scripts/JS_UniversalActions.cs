@@ -47,11 +47,10 @@ public class JS_UniversalActions : MonoBehaviour
 
 	public void OpenPlayGame ()
 	{
-		int MyGoldTemp;
-		MyGoldTemp = PlayerPrefs.GetInt ("MyGold");
+		int MyGoldTemp = PlayerPrefs.GetInt ("MyGold");
 		if (MyGoldTemp >= 50)
 		{
-			PlayerPrefs.SetInt ("MyGold", (MyGoldTemp - 50));
+			PlayerPrefs.SetInt ("MyGold", MyGoldTemp - 50);
 			Application.LoadLevel ("Play");
 		}
 	}

@@ -80,7 +80,7 @@ public class JS_Play : MonoBehaviour {
 				PauseItens.SetActive (false);
 			}
 
-		lostGold = (lastEarning * 2);
+		lostGold = lastEarning * 2;
 		Pause_lostGold_TXT.text = lostGold.ToString (); 
 
 		MyGold = PlayerPrefs.GetInt ("MyGold");
@@ -91,16 +91,14 @@ public class JS_Play : MonoBehaviour {
 
 		if (paused == false && Search == false) {
 
-				timerRedDot += Time.deltaTime * 1 / 30; 
-				TimerDOT.fillAmount = (timerRedDot);
+				timerRedDot += Time.deltaTime / 30; 
+				TimerDOT.fillAmount = timerRedDot;
 	
 
 				if (Timer <= 10) {
-					float curAlpha1 = Mathf.Round (Mathf.PingPong (Time.time * 1.7f, 1f));
-					Color NewAlpha1;
-					NewAlpha1 = Timer_TXT.color;
-					NewAlpha1.a = curAlpha1;
-					Timer_TXT.color = NewAlpha1;
+					Color timerColor = Timer_TXT.color;
+					timerColor.a = Mathf.Round (Mathf.PingPong (Time.time * 1.7f, 1f));
+					Timer_TXT.color = timerColor;
 				}
 
 				if (Timer > 0) {
@@ -3517,11 +3515,9 @@ public class JS_Play : MonoBehaviour {
 
 	public void NewQuest ()
 	{
-		float curAlpha1 = 255f;
-		Color NewAlpha1;
-		NewAlpha1 = Timer_TXT.color;
-		NewAlpha1.a = curAlpha1;
-		Timer_TXT.color = NewAlpha1;
+		Color timerColor = Timer_TXT.color;
+		timerColor.a = 255f;
+		Timer_TXT.color = timerColor;
 
 		timerRedDot = 0;
 

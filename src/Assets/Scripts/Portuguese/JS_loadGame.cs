@@ -35,8 +35,7 @@ public class JS_loadGame : MonoBehaviour {
 	public IEnumerator Carregar()
 	{
 		
-		AsyncOperation async = Application.LoadLevelAsync("Menu");
-		yield return async;
+		yield return Application.LoadLevelAsync("Menu");
 		Debug.Log("Loading complete");
 	}
 	

@@ -67,9 +67,9 @@ public class JS_Search : MonoBehaviour
 			}
 
 
-			float e = Mathf.PingPong (Time.time * 1.5f, 1f);
-			Color newColor = Search_Text.GetComponent<Text> ().color;            
-			Search_Text.GetComponent<Text> ().color = newColor = new Color (newColor.r, newColor.g, newColor.b, e);
+			float fadeAlpha = Mathf.PingPong (Time.time * 1.5f, 1f);
+			Color fadeColor = Search_Text.GetComponent<Text> ().color;            
+			Search_Text.GetComponent<Text> ().color = new Color (fadeColor.r, fadeColor.g, fadeColor.b, fadeAlpha);
 
 
 			if (Timer <= 0)
