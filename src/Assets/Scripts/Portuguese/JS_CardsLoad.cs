@@ -146,13 +146,4 @@ public class JS_CardsLoad : MonoBehaviour {
 			Slot_Epic_9.sprite = Card_Epico_ID_9;
 		else Slot_Epic_9.sprite = Lock;
 		}
-		
-
-
-	
-	public void Main () 
-	{
-
-	
-	}
 }

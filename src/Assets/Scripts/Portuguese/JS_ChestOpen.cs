@@ -264,10 +264,4 @@ public void PlayClick(){
 		GerenciadorEfeitos.clip = ClickAudio;
 		GerenciadorEfeitos.Play ();
 }
-
-
-public void Main () 
-	{
-	
-	}
 }

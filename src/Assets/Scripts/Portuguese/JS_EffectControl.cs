@@ -31,9 +31,4 @@ public void SoundClick(){
 		GerenciadorEfeitos.clip = Audio1;
 		GerenciadorEfeitos.Play();
 }
-
-public void Main () 
-	{
-	
-	}
 }

@@ -22,9 +22,4 @@ public class JS_Interm : MonoBehaviour {
         ChestTop.GetComponent<JS_ChestOpen> ().ShowDesbloCard();
 
 	}
-
-	public void Main () 
-	{
-	
-	}
 }

@@ -29,9 +29,4 @@ public void BuyCard(){
 		GetComponent<AudioSource>().volume = 0.05f;
 
 }
-
-public void Main () 
-	{
-	
-	}
 }

@@ -38,10 +38,4 @@ public class JS_loadGame : MonoBehaviour {
 		yield return Application.LoadLevelAsync("Menu");
 		Debug.Log("Loading complete");
 	}
-	
-
-	public void Main () 
-	{
-	
-	}
 }
