@@ -1,7 +1,7 @@
 using UnityEngine;
 using Xunit;
 
-// The card album in the Cards scene (shared/JOBS.md 12–15).
+// The card album in the Cards scene.
 public class AlbumTests : Partida
 {
 	public AlbumTests ()

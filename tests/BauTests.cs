@@ -1,7 +1,7 @@
 using UnityEngine;
 using Xunit;
 
-// The chest shop in the Menu and the chest opening (shared/JOBS.md 10–11).
+// The chest shop in the Menu and the chest opening.
 public class BauTests : Partida
 {
 	public BauTests ()

@@ -3,7 +3,7 @@ using System.IO;
 using UnityEngine;
 using Xunit;
 
-// Loading, menu, gold, navigation, lost-gold alert, quit, music and effects (shared/JOBS.md 1–6).
+// Loading, menu, gold, navigation, lost-gold alert, quit, music and effects.
 public class InicioTests : Partida
 {
 	[Fact]

@@ -3,7 +3,7 @@ using UnityEngine;
 using UnityEngine.UI;
 using Xunit;
 
-// The quiz round in the Play scene (shared/JOBS.md 7–9).
+// The quiz round in the Play scene.
 public class QuizTests : Partida
 {
 	public QuizTests ()
